@@ -1,0 +1,296 @@
+using System;
+using System.Drawing;
+using System.Resources;
+using System.Windows.Forms;
+
+namespace EVMETO
+{
+    public partial class SoforFrm : Form
+    {
+        private int Kayit_Tipi;
+        
+        private bool Resim_Kaydet = false;
+        private string Resim_Adres;
+
+        private AnaFrm Ana_Frm = null;
+
+        //==================
+        // Ana Fonksiyolar
+        //==================
+        public SoforFrm(AnaFrm _AnaFrm)
+        {
+            InitializeComponent();
+            Ana_Frm = _AnaFrm;
+            Liste_Doldur();
+            Bnd_Sofor.DataSource = KayitListe.Liste_Sofor;
+            Bnd_Sofor.MoveLast();
+        }
+
+        //=================
+        // Ek Fonksiyonlar
+        //=================
+
+        private bool Port_Ac()
+        {
+            if (ComFile.Port_Ac() == "Port Açılamadı")
+            {
+                MessageBox.Show("Port Açılamadı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            return true;
+        }
+
+        private static string Tirnak_Duzelt(string Deger)
+        {
+            if (Deger == null) return Deger;
+            return Deger.Replace("'", "''");
+        }
+
+        private void Liste_Doldur()
+        {
+            KayitListe.Liste_Doldur(3);
+            if (Bnd_Sofor.Position == -1)
+            {
+                Bnd_Sofor.DataSource = null;
+                Bnd_Sofor.DataSource = KayitListe.Liste_Sofor;
+            }
+        }
+
+        private void Temizle()
+        {
+            Txt_Isim.Clear();
+            Txt_Adres.Clear();
+            Txt_Telefon.Clear();
+            Txt_Anahtarlik.Clear();
+            Txt_Sicil.Clear();
+            Cmb_Ehliyet.Text = "";
+            Img_Guvenlik.Image = null;
+            Lbl_Resim.Visible = true;
+        }
+
+        private void Bilgi_Giris_Durum(bool Durum)
+        {
+            Txt_Isim.Enabled = Durum;
+            Txt_Adres.Enabled = Durum;
+            Txt_Telefon.Enabled = Durum;
+            Txt_Anahtarlik.Enabled = Durum;
+            Txt_Sicil.Enabled = Durum;
+            Cmb_Ehliyet.Enabled = Durum;
+        }
+
+        private void Tus_Durum(bool K, bool I)
+        {
+            Btn_Kaydet.Enabled = K;
+            Btn_Iptal.Enabled = I;
+        }
+
+        //==============
+        // Butonlar
+        //==============
+
+        private void Bnd_Sofor_CurrentChanged(object sender, EventArgs e)
+        {
+            if (Bnd_Sofor.Position == -1)
+            {
+                Temizle();
+            }
+            else
+            {
+                Txt_Isim.Text = KayitListe.Liste_Sofor[Bnd_Sofor.Position].Isim;
+                Txt_Adres.Text = KayitListe.Liste_Sofor[Bnd_Sofor.Position].Adres;
+                Txt_Telefon.Text = KayitListe.Liste_Sofor[Bnd_Sofor.Position].Telefon;
+                Txt_Anahtarlik.Text = KayitListe.Liste_Sofor[Bnd_Sofor.Position].AnahtarlikID;
+                Txt_Sicil.Text = KayitListe.Liste_Sofor[Bnd_Sofor.Position].Sicil;
+                Cmb_Ehliyet.Text = KayitListe.Liste_Sofor[Bnd_Sofor.Position].Ehliyet;
+                
+                try
+                {
+                    Img_Guvenlik.Image = Image.FromFile(KayitListe.Liste_Sofor[Bnd_Sofor.Position].Resim);
+                    Lbl_Resim.Visible = false;
+                }
+                catch
+                {
+                    Img_Guvenlik.Image = null;
+                    Lbl_Resim.Visible = true;
+                }
+            }
+        }
+
+        private void Btn_IlkKayit_Click(object sender, EventArgs e)
+        {
+            Bnd_Sofor.MoveFirst();
+        }
+
+        private void Btn_OncekiKayit_Click(object sender, EventArgs e)
+        {
+            Bnd_Sofor.MovePrevious();
+        }
+
+        private void Btn_SonrakiKayit_Click(object sender, EventArgs e)
+        {
+            Bnd_Sofor.MoveNext();
+        }
+
+        private void Btn_SonKayit_Click(object sender, EventArgs e)
+        {
+            Bnd_Sofor.MoveLast();
+        }
+
+        private void Btn_Yeni_Click(object sender, EventArgs e)
+        {
+            Kayit_Tipi = 1;
+            Temizle();
+            Bilgi_Giris_Durum(true);
+            Tus_Durum(true, true);
+            ActiveControl = Txt_Isim;
+        }
+
+        private void Btn_Sil_Click(object sender, EventArgs e)
+        {
+            if (Bnd_Sofor.Position == -1) return;
+
+            DialogResult _Sonuc;
+            _Sonuc = MessageBox.Show("Şoför kaydını silmek istediğinize emin misiniz?", "Kayıt Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            if (_Sonuc == DialogResult.No) return;
+            VT.Uygula("DELETE FROM Sofor WHERE ID=" + KayitListe.Liste_Sofor[Bnd_Sofor.Position].ID);
+            KayitListe.Liste_Sofor.RemoveAt(Bnd_Sofor.Position);
+            if (Bnd_Sofor.Position == 0 && Bnd_Sofor.Count > 0) Bnd_Sofor_CurrentChanged(sender, e);
+            if (Bnd_Sofor.Position == 0 && Bnd_Sofor.Count == 0)
+            {
+                Bnd_Sofor.Position = -1;
+                Temizle();
+            }
+            if (Bnd_Sofor.Position > 0) Bnd_Sofor.Position -= 1;
+        }
+
+        private void Btn_Degistir_Click(object sender, EventArgs e)
+        {
+            if (Bnd_Sofor.Position == -1) return;
+
+            Kayit_Tipi = 2;
+            Bilgi_Giris_Durum(true);
+            Tus_Durum(true, true);
+            ActiveControl = Txt_Isim;
+        }
+
+        private void Btn_Kaydet_Click(object sender, EventArgs e)
+        {
+            if (!Btn_Kaydet.Enabled) return;
+            Int32 _Position = 0;
+            if (Kayit_Tipi != 1 && Kayit_Tipi != 2) return;
+            if (Kayit_Tipi == 1)
+            {
+                VT.Uygula("INSERT INTO Sofor (ISIM,ADRES,TELEFON,ANAHTARLIKID, SICIL, EHLIYET) VALUES ('" + Tirnak_Duzelt(Txt_Isim.Text) + "','" + Tirnak_Duzelt(Txt_Adres.Text) + "','" + Tirnak_Duzelt(Txt_Telefon.Text) + "','" + Tirnak_Duzelt(Txt_Anahtarlik.Text) + "', '" + Tirnak_Duzelt(Txt_Sicil.Text) + "','" + Tirnak_Duzelt(Cmb_Ehliyet.Text) + "')");
+            }
+            else
+            {
+                _Position = Bnd_Sofor.Position;
+                VT.Uygula("UPDATE Sofor SET ISIM='" + Tirnak_Duzelt(Txt_Isim.Text) + "',ADRES='" + Tirnak_Duzelt(Txt_Adres.Text) + "',TELEFON='" + Tirnak_Duzelt(Txt_Telefon.Text) + "',ANAHTARLIKID='" + Tirnak_Duzelt(Txt_Anahtarlik.Text) + "', SICIL='" + Tirnak_Duzelt(Txt_Sicil.Text) + "',EHLIYET='" + Tirnak_Duzelt(Cmb_Ehliyet.Text) + "' WHERE ID=" + KayitListe.Liste_Sofor[Bnd_Sofor.Position].ID);
+            }
+            Liste_Doldur();
+            Bilgi_Giris_Durum(false);
+            Tus_Durum(false, false);
+            Liste_Doldur();
+            if (Kayit_Tipi == 1) Bnd_Sofor.MoveLast(); else Bnd_Sofor.Position = _Position;
+            Kayit_Tipi = 0;
+
+            if (Resim_Kaydet)
+            {
+                VT.Uygula("UPDATE Sofor SET RESIM='" + Tirnak_Duzelt(Resim_Adres) + "' WHERE ID=" + KayitListe.Liste_Sofor[Bnd_Sofor.Position].ID);
+                KayitListe.Liste_Sofor[Bnd_Sofor.Position].Resim = Resim_Adres;
+                Img_Guvenlik.Image = Image.FromFile(Resim_Adres);
+                Lbl_Resim.Visible = false;
+                Resim_Kaydet = false;
+            }
+        }
+
+        private void Btn_Iptal_Click(object sender, EventArgs e)
+        {
+            if (!Btn_Iptal.Enabled) return;
+            Bnd_Sofor_CurrentChanged(sender, e);
+            Bilgi_Giris_Durum(false);
+            Tus_Durum(false, false);
+            Kayit_Tipi = 0;
+        }
+
+        private void Txt_Anahtarlik_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                if (!((e.KeyChar >= 48 && e.KeyChar <= 57) ||(e.KeyChar >= 65 && e.KeyChar <= 70) ||(e.KeyChar >= 97 && e.KeyChar <= 102))) e.Handled = true;
+            }
+        }
+
+         private void Img_Guvenlik_DoubleClick(object sender, EventArgs e)
+        {
+            if (OpenFile_Resim.ShowDialog() == DialogResult.OK)
+            {
+                Img_Guvenlik.Image = Image.FromFile(OpenFile_Resim.FileName);
+                if (Kayit_Tipi == 1)
+                {
+                    Resim_Kaydet = true;
+                    Resim_Adres = OpenFile_Resim.FileName;
+                }
+                else
+                {
+                    VT.Uygula("UPDATE Sofor SET RESIM='" + Tirnak_Duzelt(OpenFile_Resim.FileName) + "' WHERE ID=" + KayitListe.Liste_Sofor[Bnd_Sofor.Position].ID);
+                }
+                Lbl_Resim.Visible = false;
+            }
+            Liste_Doldur();
+        }
+
+        private void Btn_Tanit_Click(object sender, EventArgs e)
+        {
+            if (!Port_Ac()) return;
+
+            string _ID = ComFile.ID_Tanit();
+            if (_ID == "Okunamadı" || _ID == "00000000")
+            {
+                MessageBox.Show("ID Okunamadı");
+                return;
+            }
+
+            KayitListe.Liste_Doldur(3);
+            string _Nokta = KayitListe.ID_Bul(_ID);
+            if (_Nokta != "Tanımsız Nokta")
+            {
+                MessageBox.Show("Seçilen nokta '" + _Nokta + "' olarak kayıtlı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            else
+            {
+                if (Kayit_Tipi == 0) Btn_Degistir_Click(sender, e);
+                Txt_Anahtarlik.Text = _ID;
+            }
+        }
+
+        private void Btn_Liste_Click(object sender, EventArgs e)
+        {
+            Ana_Frm.Onizleme_Ac(3);
+        }
+
+		private void SoforFrm_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F4) Btn_IlkKayit_Click(sender, e);
+            if (e.KeyCode == Keys.F5) Btn_OncekiKayit_Click(sender, e);
+            if (e.KeyCode == Keys.F6) Btn_SonrakiKayit_Click(sender, e);
+            if (e.KeyCode == Keys.F7) Btn_SonKayit_Click(sender, e);
+            if (e.KeyCode == Keys.F8) Btn_Yeni_Click(sender, e);
+            if (e.KeyCode == Keys.F9) Btn_Sil_Click(sender, e);
+            if (e.KeyCode == Keys.F10) Btn_Degistir_Click(sender, e);
+            if (e.KeyCode == Keys.F11) Btn_Kaydet_Click(sender, e);
+            if (e.KeyCode == Keys.F12) Btn_Iptal_Click(sender, e);
+        }
+
+        private void Menu_ResmiSil_Click(object sender, EventArgs e)
+        {
+            if (Bnd_Sofor.Position == -1) return;
+            DialogResult d = MessageBox.Show("Resmi silmek istediğinize emin misiniz?", "Resim Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (d == DialogResult.No) return;
+            Img_Guvenlik.Image = null;
+            Lbl_Resim.Visible = true;
+            VT.Uygula("UPDATE SOFOR SET RESIM='' WHERE ID="+KayitListe.Liste_Sofor[Bnd_Sofor.Position].ID);
+            Liste_Doldur();
+        }
+    }
+}
