@@ -323,7 +323,7 @@ namespace EVMETO
             if (Durum == 7)
             {
                 //Liste Olay
-                CRListeOlay Rpr_Liste_Olay = new CRListeOlay();
+                CRListeOlayListe Rpr_Liste_Olay = new CRListeOlayListe();
                 Rpr_Liste_Olay.SetDataSource(KayitListe.Liste_Olay);
                 OnIzleme_Frm.CROnizleme.ReportSource = Rpr_Liste_Olay;
             }

@@ -1,8 +1,6 @@
 using System;
 using System.IO.Ports;
 using System.Threading;
-using BririFen.Inter.DataBase;
-using BririFen.Supplies;
 
 
 namespace EVMETO

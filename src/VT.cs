@@ -35,8 +35,13 @@ namespace EVMETO
             ConnectionStringAccess = "Provider=Microsoft.JET.OLEDB.4.0; Data Source=" + str6;
             SQLBaglanti = new SqlConnection(ConnectionStringSQL);
             SQLCmd = new SqlCommand("", SQLBaglanti);
-            AccessBaglanti = new OleDbConnection(ConnectionStringAccess);
-            AccessCmd = new OleDbCommand("", AccessBaglanti);
+            // The OLE DB objects are made only for the desktop database: Mono has no OLE DB, and
+            // there even a finalized OleDbCommand ends the process.
+            if (BaglantiTipi)
+            {
+                AccessBaglanti = new OleDbConnection(ConnectionStringAccess);
+                AccessCmd = new OleDbCommand("", AccessBaglanti);
+            }
         }
 
         public static string Baglanti()

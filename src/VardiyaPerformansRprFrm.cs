@@ -190,8 +190,8 @@ namespace EVMETO
 
 		}
 		private System.ComponentModel.IContainer components = null;
-        private System.Data.OleDb.OleDbCommand AcCmd = new System.Data.OleDb.OleDbCommand();
-		private System.Data.OleDb.OleDbCommand AcCmd_2 = new System.Data.OleDb.OleDbCommand();
+        private System.Data.OleDb.OleDbCommand AcCmd;
+		private System.Data.OleDb.OleDbCommand AcCmd_2;
 		private System.Data.SqlClient.SqlCommand SqlCmd = new System.Data.SqlClient.SqlCommand();
 		private System.Data.SqlClient.SqlCommand SqlCmd_2 = new System.Data.SqlClient.SqlCommand();
         AnaFrm Ana_Frm = null;
@@ -207,10 +207,10 @@ namespace EVMETO
             {
                 // Ortak bağlantı nesneleri
                 AcBaglanti = new System.Data.OleDb.OleDbConnection(VT.Baglanti());
-                AcCmd.Connection = AcBaglanti;
+                AcCmd = new System.Data.OleDb.OleDbCommand("", AcBaglanti);
 
                 AcBaglanti_2 = new System.Data.OleDb.OleDbConnection(VT.Baglanti());
-                AcCmd_2.Connection = AcBaglanti_2;
+                AcCmd_2 = new System.Data.OleDb.OleDbCommand("", AcBaglanti_2);
             }
             else
             {

@@ -10,7 +10,7 @@ namespace EVMETO
         /// Reports a missing file or no matching row through the returned text instead of an
         /// exception. A stored value equal to one of those texts cannot be told apart from them.
         /// </summary>
-        public static string XML_Deger_Oku(string File_Name, string Source_Kod, string Return_Column_Name, byte Tables)
+        public static string XML_Deger_Oku(string File_Name, string Source_Kod, string Return_Column_Name, byte Tables = 0)
         {
             DataSet dataset = new DataSet();
             BindingSource Data_Source = new BindingSource();
