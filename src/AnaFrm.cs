@@ -74,14 +74,14 @@ namespace EVMETO
 
             // A stored database name of exactly "master" is cleared to an empty value before the
             // connection text is built, so the connection is never built from "master".
-            if (XMLFile.XML_Deger_Oku("SOLNOTIA.XML", "Text='Veritabanı'", "Value", 0) == "master")
-                XMLFile.XML_Deger_Yaz("SOLNOTIA.xml", "Text='Veritabanı'", "Value", "");
+            if (XMLFile.XML_Deger_Oku("GND.XML", "Text='SQLVeritabanı'", "Value", 0) == "master")
+                XMLFile.XML_Deger_Yaz("GND.xml", "Text='SQLVeritabanı'", "Value", "");
             // Must run after the "master" check above, because the connection text is built from
             // the value as it is at this moment.
             VT.Baglanti_Metni();
 
             //Kurulum Sihirbazı
-            if (XMLFile.XML_Deger_Oku("SOLNOTIA.XML", "Text='Sihirbaz'", "Value", 0) == "1")
+            if (XMLFile.XML_Deger_Oku("GND.XML", "Text='Sihirbaz'", "Value", 0) == "1")
             {
                 // The setup wizard runs modally while the flag is "1", so it finishes before the
                 // main window is shown. Menu_KurulumSihirbazi_Click sets this same flag for the
@@ -1039,7 +1039,7 @@ namespace EVMETO
 
             // Only sets the flag here. The wizard runs during construction on the next start,
             // after which the flag is expected to be changed elsewhere.
-            XMLFile.XML_Deger_Yaz("SOLNOTIA.xml", "Text='Sihirbaz'", "Value", "1");
+            XMLFile.XML_Deger_Yaz("GND.xml", "Text='Sihirbaz'", "Value", "1");
             MessageBox.Show("Kurulum sihirbazını kullanmak için programı yeniden başlatın..", "Kurulum Sihirbazı", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         //============================================================

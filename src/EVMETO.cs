@@ -255,7 +255,9 @@ namespace EVMETO
             // Whether the cradle was found is decided only by "Bulundu" in the label text.
             // Changing the wording of the found message changes this outcome.
             if (Lbl_Port.Text.IndexOf("Bulundu") == -1) { Lbl_Port.Text = "Haberleşme yuvası bulunamadı"; Ana_Frm.Aciklama_Ekle("Haberleşme yuvası bulunamadı"); }
-			else                                                    Ana_Frm.Form_Gizle();
+			// Form_Gizle hides forms, which must happen on the window's own thread (under Mono a
+			// form hidden from this thread waits for it forever).
+			else                                                    Ana_Frm.Invoke(new MethodInvoker(Ana_Frm.Form_Gizle));
 
             Btn_Iptal.Text  = "Tekrar Dene";
             Lbl_Baslik.Text = "Otomatik Arama";

@@ -184,7 +184,7 @@ namespace EVMETO
                 // Remember the edited row's index, because Liste_Doldur reloads the list and the
                 // selection has to be restored afterwards.
                 Sec_Kayit = Bnd_BOlay.Position;
-                VT.Uygula("UPDATE OLAYBUTON SET NOKTA='" + Txt_OlayNo.Text.Replace("'", "''") + "',NOKTAID='" + Txt_NoktaID.Text.Replace("'", "''") + "' WHERE ID=" + KayitListe.Liste_Olay[Bnd_BOlay.Position].ID);
+                VT.Uygula("UPDATE OLAYBUTON SET OLAYNO='" + Txt_OlayNo.Text.Replace("'", "''") + "',NOKTAID='" + Txt_NoktaID.Text.Replace("'", "''") + "' WHERE ID=" + KayitListe.Liste_Olay[Bnd_BOlay.Position].ID);
             }
 
             Liste_Doldur();

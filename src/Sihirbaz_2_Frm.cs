@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace EVMETO
 {
     /// <summary>
-    /// Second wizard page. It collects the business details that are stored in GND.xml and used on
-    /// patrol reports.
+    /// Second wizard page. It collects the business details that the main window's title and the
+    /// patrol reports take from the business-details file.
     /// </summary>
     public class Sihirbaz_2_Frm : System.Windows.Forms.Form
 	{
@@ -52,24 +52,24 @@ namespace EVMETO
         
         public void Bilgileri_Oku()
         {            
-            Txt_Isletme.Text = XMLFile.XML_Deger_Oku("GND.XML", "Text='İşletme Adı'", "Value", 0);
-            Txt_Adres.Text = XMLFile.XML_Deger_Oku("GND.XML", "Text='Adres'", "Value", 0);
+            Txt_Isletme.Text = XMLFile.XML_Deger_Oku("SOLNOTIA.XML", "Text='İşletme Adı'", "Value", 0);
+            Txt_Adres.Text = XMLFile.XML_Deger_Oku("SOLNOTIA.XML", "Text='Adres'", "Value", 0);
             // Telefon and Fax are masked boxes. A stored value is filtered through the "(999)
             // 000-00-00" mask when it is loaded.
-            Txt_Telefon.Text = XMLFile.XML_Deger_Oku("GND.XML", "Text='Telefon'", "Value", 0);
-            Txt_Fax.Text = XMLFile.XML_Deger_Oku("GND.XML", "Text='Fax'", "Value", 0);
-            Txt_Internet.Text = XMLFile.XML_Deger_Oku("GND.XML", "Text='İnternet'", "Value", 0);
+            Txt_Telefon.Text = XMLFile.XML_Deger_Oku("SOLNOTIA.XML", "Text='Telefon'", "Value", 0);
+            Txt_Fax.Text = XMLFile.XML_Deger_Oku("SOLNOTIA.XML", "Text='Fax'", "Value", 0);
+            Txt_Internet.Text = XMLFile.XML_Deger_Oku("SOLNOTIA.XML", "Text='İnternet'", "Value", 0);
         }
 
         private void Bilgileri_Kaydet()
         {
-            XMLFile.XML_Deger_Yaz("GND.xml", "Text='İşletme Adı'", "Value", Txt_Isletme.Text);
-            XMLFile.XML_Deger_Yaz("GND.xml", "Text='Adres'", "Value", Txt_Adres.Text);
+            XMLFile.XML_Deger_Yaz("SOLNOTIA.xml", "Text='İşletme Adı'", "Value", Txt_Isletme.Text);
+            XMLFile.XML_Deger_Yaz("SOLNOTIA.xml", "Text='Adres'", "Value", Txt_Adres.Text);
             // By default a MaskedTextBox Text keeps the mask literals, so the saved value looks
             // like "(212) 555-12-34".
-            XMLFile.XML_Deger_Yaz("GND.xml", "Text='Telefon'", "Value", Txt_Telefon.Text);
-            XMLFile.XML_Deger_Yaz("GND.xml", "Text='Fax'", "Value", Txt_Fax.Text);
-            XMLFile.XML_Deger_Yaz("GND.xml", "Text='İnternet'", "Value", Txt_Internet.Text);
+            XMLFile.XML_Deger_Yaz("SOLNOTIA.xml", "Text='Telefon'", "Value", Txt_Telefon.Text);
+            XMLFile.XML_Deger_Yaz("SOLNOTIA.xml", "Text='Fax'", "Value", Txt_Fax.Text);
+            XMLFile.XML_Deger_Yaz("SOLNOTIA.xml", "Text='İnternet'", "Value", Txt_Internet.Text);
         }
 
         private void Btn_Cik_Click(object sender, System.EventArgs e)

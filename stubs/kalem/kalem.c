@@ -32,7 +32,8 @@
 struct record { unsigned char id[4]; struct tm when; };
 
 static const char *state_path;
-static time_t state_mtime = -1;
+static struct timespec state_mtime;
+static off_t state_size = -1;
 static char clock_line[130];
 static int version10 = 21, battery = 412;
 static unsigned char touched[4];
@@ -53,10 +54,11 @@ static int hex_id(const char *s, unsigned char id[4])
 static void read_state(void)
 {
     struct stat st;
-    if (stat(state_path, &st) != 0 || st.st_mtime == state_mtime) return;
+    if (stat(state_path, &st) != 0 || (st.st_mtim.tv_sec == state_mtime.tv_sec && st.st_mtim.tv_nsec == state_mtime.tv_nsec && st.st_size == state_size)) return;
     FILE *f = fopen(state_path, "r");
     if (!f) return;
-    state_mtime = st.st_mtime;
+    state_mtime = st.st_mtim;
+    state_size = st.st_size;
     char line[256], word[32], a[64], b[64], c[64];
     record_total = 0;
     memset(touched, 0, sizeof touched);

@@ -1,0 +1,124 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
+using Xunit;
+
+namespace EVMETO.Tests
+{
+    /// <summary>The main window, the settings jobs and the report preview.</summary>
+    public class AnaPencereTestleri
+    {
+        public AnaPencereTestleri()
+        {
+            Ortam.Vt();
+        }
+
+        [Fact]
+        public void AnaPencere_BaslikIsletmeAdiniGosterir()
+        {
+            AnaFrm Ana = Ortam.AnaPencere();
+            Assert.EndsWith(" - Merkez Güvenlik", Ana.Lbl_Sirket.Text);
+        }
+
+        [Fact]
+        public void HerMenuKendiFormunuAcar()
+        {
+            AnaFrm Ana = Ortam.AnaPencere();
+            string[] Atla = { "Menu_Cikis_Click", "Menu_KurulumSihirbazi_Click", "Menu_SolnotiaHakkinda_Click" };
+            MethodInfo[] Menuler = typeof(AnaFrm).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Where(m => m.Name.StartsWith("Menu_") && !Atla.Contains(m.Name)).ToArray();
+            Assert.Equal(26, Menuler.Length);
+            foreach (MethodInfo Menu in Menuler)
+            {
+                Ortam.Tikla(Ana, Menu.Name);
+                Form Acilan = Ortam.Al<Panel>(Ana, "Pnl_Merkez").Controls.OfType<Form>().FirstOrDefault(f => f.Visible);
+                Assert.True(Acilan != null, Menu.Name);
+                foreach (Form f in Ortam.Al<Panel>(Ana, "Pnl_Merkez").Controls.OfType<Form>())
+                    if (f.GetType().GetField("Thr_Func_Arama", BindingFlags.NonPublic | BindingFlags.Instance) != null)
+                        Ortam.Bekle(f, "Thr_Func_Arama");
+            }
+            Assert.DoesNotContain("Veritabanı bağlantısı kurulamadı", Ortam.Mesaj());
+        }
+
+        [Fact]
+        public void IsletmeBilgileri_BesDegeriSaklarVeBasligiDegistirir()
+        {
+            AnaFrm Ana = Ortam.AnaPencere();
+            Ortam.Tikla(Ana, "Menu_IsletmeBilgileri_Click");
+            IsletmeBilgileriFrm Frm = Ortam.Al<IsletmeBilgileriFrm>(Ana, "IsletmeBilgileri_Frm");
+            string[] Kutular = { "Txt_Isletme", "Txt_Adres", "Txt_Telefon", "Txt_Fax", "Txt_Internet" };
+            string[] Degerler = { "Kuzey Site", "Deniz Sok. 5", "(216) 444-12-34", "(216) 444-12-35", "www.kuzeysite.com" };
+            for (int i = 0; i < 5; i++) Ortam.Al<Control>(Frm, Kutular[i]).Text = Degerler[i];
+            Ortam.Tikla(Frm, "Btn_Kaydet_Click");
+
+            string[] Anahtarlar = { "İşletme Adı", "Adres", "Telefon", "Fax", "İnternet" };
+            for (int i = 0; i < 5; i++) Assert.Equal(Degerler[i], Ortam.Ayar("SOLNOTIA.XML", Anahtarlar[i]));
+            Assert.EndsWith(" - Kuzey Site", Ana.Lbl_Sirket.Text);
+        }
+
+        [Fact]
+        public void VeritabaniAyarlari_KaydetAlanlariGndyeYazar()
+        {
+            var Frm = new VeriTabaniFrm();
+            Ortam.Al<TextBox>(Frm, "Txt_Server").Text = "localhost";
+            Ortam.Al<TextBox>(Frm, "Txt_Instance").Text = "YEDEK";
+            Ortam.Al<TextBox>(Frm, "Txt_Veritabani").Text = "ARSIV";
+            Ortam.Al<TextBox>(Frm, "Txt_Kullanici").Text = "denetci";
+            Ortam.Al<TextBox>(Frm, "Txt_Sifre").Text = "gizli";
+            Ortam.Tikla(Frm, "Btn_Kaydet_Click");
+
+            Assert.Equal("localhost", Ortam.Ayar("GND.XML", "Server"));
+            Assert.Equal("YEDEK", Ortam.Ayar("GND.XML", "Instance"));
+            Assert.Equal("ARSIV", Ortam.Ayar("GND.XML", "SQLVeritabanı"));
+            Assert.Equal("denetci", Ortam.Ayar("GND.XML", "Kullanıcı"));
+            Assert.Equal("gizli", Ortam.Ayar("GND.XML", "Şifre"));
+            Assert.Equal("0", Ortam.Ayar("GND.XML", "Veritabanı"));
+            Assert.Equal(@"Data Source=localhost\YEDEK;Initial Catalog=ARSIV;Uid=denetci;Pwd=gizli", VT.Baglanti());
+            Ortam.Hazirla();
+        }
+
+        [Fact]
+        public void KurulumSihirbazi_BayragiKurarVeSonrakiAcilistaSihirbazAcilir()
+        {
+            AnaFrm Ana = Ortam.AnaPencere();
+            Ortam.Tikla(Ana, "Menu_KurulumSihirbazi_Click");
+            Assert.Equal("1", Ortam.Ayar("GND.XML", "Sihirbaz"));
+
+            // The next start shows the wizard's first page (answered here by closing it).
+            Ortam.AnaPencere();
+            Assert.Contains("Sihirbaz_1_Frm", Ortam.Mesaj());
+        }
+
+        [Fact]
+        public void PencereleriKapat_AcikFormlariGizler()
+        {
+            AnaFrm Ana = Ortam.AnaPencere();
+            Ortam.Tikla(Ana, "Menu_GuvenlikNoktasi_Click");
+            Ortam.Tikla(Ana, "Menu_OlayRpr_Click");
+            Assert.Contains(Ortam.Al<Panel>(Ana, "Pnl_Merkez").Controls.OfType<Form>(), f => f.Visible);
+
+            Ortam.Tikla(Ana, "ToolBtn_PencereleriKapat_Click");
+            Assert.DoesNotContain(Ortam.Al<Panel>(Ana, "Pnl_Merkez").Controls.OfType<Form>(), f => f.Visible);
+        }
+
+        [Fact]
+        public void Onizleme_ListeninSatirlariniVeIsletmeBasliginiGosterir()
+        {
+            AnaFrm Ana = Ortam.AnaPencere();
+            KayitListe.Liste_Nokta.Clear();
+            KayitListe.Liste_Nokta.Add(new ClsNokta(1, "Ana Kapı", "0A0B0C01", "Bina A"));
+            KayitListe.Liste_Nokta.Add(new ClsNokta(2, "Otopark", "0A0B0C02", "Bina B"));
+            Ana.Onizleme_Ac(2);
+
+            CrystalReportViewer Gosterici = Ortam.Al<OnizlemeFrm>(Ana, "OnIzleme_Frm").CROnizleme;
+            DataGridView Tablo = Gosterici.Controls.OfType<DataGridView>().Single();
+            Assert.Equal(2, Tablo.Rows.Count);
+            Assert.Equal("Otopark", Tablo.Rows[1].Cells["Nokta"].Value);
+            Assert.Equal("Bina B", Tablo.Rows[1].Cells["Bolge"].Value);
+            string Baslik = Gosterici.Controls.OfType<Label>().Single().Text;
+            Assert.Contains("Merkez Güvenlik - Atatürk Cad. No:1 Ankara", Baslik);
+            Assert.Contains("Tel : (312) 555-00-00 - Fax : (312) 555-00-01", Baslik);
+        }
+    }
+}
