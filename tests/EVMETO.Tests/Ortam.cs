@@ -119,6 +119,21 @@ namespace EVMETO.Tests
             return Ana;
         }
 
+        /// <summary>The rows that the report preview shows, one text per row: its cells joined by "|".</summary>
+        public static List<string> Onizleme(AnaFrm Ana)
+        {
+            DataGridView Tablo = Al<OnizlemeFrm>(Ana, "OnIzleme_Frm").CROnizleme.Controls.OfType<DataGridView>().Single();
+            return Tablo.Rows.Cast<DataGridViewRow>()
+                .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToList();
+        }
+
+        /// <summary>Opens a form from the main window's menu and gives it back.</summary>
+        public static T Menu<T>(AnaFrm Ana, string Menu, string Alan)
+        {
+            Tikla(Ana, Menu);
+            return Al<T>(Ana, Alan);
+        }
+
         // ---- the database (SQL Server stand-in) ----
 
         static bool VtVar;
