@@ -84,6 +84,16 @@ namespace EVMETO.Tests
             Alan(Nesne.GetType(), Ad).SetValue(Nesne, Deger);
         }
 
+        public static T AlStatik<T>(Type Sinif, string Ad)
+        {
+            return (T)Sinif.GetField(Ad, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        }
+
+        public static T Cagir<T>(Type Sinif, string Yontem, params object[] Degerler)
+        {
+            return (T)Sinif.GetMethod(Yontem, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, Degerler);
+        }
+
         /// <summary>Clicks: runs the named handler as the control's event would.</summary>
         public static void Tikla(object Nesne, string Yontem)
         {
@@ -102,6 +112,18 @@ namespace EVMETO.Tests
             {
                 Application.DoEvents();
                 Assert.True(DateTime.Now < Son, Alan + " did not end");
+            }
+        }
+
+        /// <summary>Waits, running the message loop, until the condition holds.</summary>
+        public static void Bekle(Func<bool> Kosul, string Ne)
+        {
+            DateTime Son = DateTime.Now.AddSeconds(30);
+            while (!Kosul())
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+                Assert.True(DateTime.Now < Son, Ne);
             }
         }
 
