@@ -91,6 +91,33 @@ namespace EVMETO.Tests
         }
 
         [Fact]
+        public void Kapatma_HaberlesmeSurerkenVeHayirCevabindaReddedilir()
+        {
+            AnaFrm Ana = Ortam.AnaPencere();
+            MethodInfo Kapaniyor = typeof(AnaFrm).GetMethod("AnaFrm_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance);
+            var Olay = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            ComFile.Haberlesme_Var = true;
+            try { Kapaniyor.Invoke(Ana, new object[] { Ana, Olay }); }
+            finally { ComFile.Haberlesme_Var = false; }
+            Assert.True(Olay.Cancel);
+            Assert.Equal("Şuan haberleşme var lütfen daha sonra deneyin", Ortam.Mesaj());
+
+            Ortam.Yanit = DialogResult.No;
+            Olay = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            Kapaniyor.Invoke(Ana, new object[] { Ana, Olay });
+            Assert.True(Olay.Cancel);
+            Assert.EndsWith("Programı kapatmak istediğinize emin misiniz?", Ortam.Mesaj());
+        }
+
+        [Fact]
+        public void Hakkinda_ProgramAdiVeSurumunuGosterir()
+        {
+            Ortam.Tikla(Ortam.AnaPencere(), "Menu_SolnotiaHakkinda_Click");
+            Assert.Equal("SOLNOTIAHakkindaFrm", Ortam.Mesaj());
+            Assert.Equal("EVMETO\nVersiyon 1.0.0.0", Ortam.Al<Label>(new SOLNOTIAHakkindaFrm(), "Lbl_Aciklama").Text);
+        }
+
+        [Fact]
         public void PencereleriKapat_AcikFormlariGizler()
         {
             AnaFrm Ana = Ortam.AnaPencere();
