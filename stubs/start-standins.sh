@@ -17,8 +17,8 @@ gcc -shared -fPIC -o "$root/stubs/kalem/build/libmodem.so" "$root/stubs/kalem/mo
 dotnet build -nologo -v q "$root/stubs/SqlServer/SqlServer.csproj" > "$run/sqlserver-build.log" || { cat "$run/sqlserver-build.log"; return 1; }
 export MODEM_PRELOAD="$root/stubs/kalem/build/libmodem.so"
 
-pkill -f "stubs/kalem/build/kalem" 2>/dev/null
-pkill -f "SqlServer.dll --port" 2>/dev/null
+pkill -f "stubs/kalem/build/kalem" 2>/dev/null || true
+pkill -f "SqlServer.dll --port" 2>/dev/null || true
 sleep 0.5
 "$root/stubs/kalem/build/kalem" "$KALEM_STATE" /dev/ttyUSB0 > "$run/kalem.log" 2>&1 &
 dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" --port 14330 --instance SQLEXPRESS \
