@@ -224,7 +224,7 @@ class Session
             return false;
         }
         UseDatabase(database, w);
-        w.EnvChange(7, new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 }, new byte[0]);
+        w.EnvChange(7, Tokens.Collation, new byte[0]);
         var ack = new Tokens();
         ack.Byte(0x01);
         ack.Bytes(new byte[] { 0x74, 0x00, 0x00, 0x04 });
@@ -494,7 +494,7 @@ class Reader
 class Tokens
 {
     readonly MemoryStream S = new MemoryStream();
-    static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+    public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
     public byte[] ToArray() => S.ToArray();
     public void Byte(byte b) => S.WriteByte(b);
