@@ -62,7 +62,7 @@ namespace EVMETO
             }
 
             Grid_Rapor.DataSource = null;
-            Grid_Rapor.DataSource = KayitListe.Liste_BasitRapor;
+            Grid_Rapor.DataSource = KayitListe.Liste_BasitRapor.ToArray();
         }
 
         protected override void Dispose(bool disposing)

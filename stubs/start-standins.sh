@@ -2,7 +2,8 @@
 # Builds and starts the stand-ins (stubs/): the SQL Server stand-in on 127.0.0.1 (instance
 # SQLEXPRESS, the login of src/GND.XML), the reader stand-in at /dev/ttyUSB0 with the
 # LD_PRELOAD library that Mono needs for it, and an Xvfb screen when DISPLAY is not set.
-# Source it: it exports DISPLAY and MODEM_PRELOAD and leaves the stand-ins running.
+# Source it: it exports DISPLAY and MODEM_PRELOAD, leaves the stand-ins running and sets their
+# process ids: KALEM_PID, SQL_PID and XVFB_PID (empty when it started no Xvfb).
 # SQL_DATA: the SQL data folder (default .run/sqldata); KALEM_STATE: the reader's state file
 # (default stubs/kalem/kalem.txt).
 root=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
@@ -17,16 +18,20 @@ gcc -shared -fPIC -o "$root/stubs/kalem/build/libmodem.so" "$root/stubs/kalem/mo
 dotnet build -nologo -v q "$root/stubs/SqlServer/SqlServer.csproj" > "$run/sqlserver-build.log" || { cat "$run/sqlserver-build.log"; return 1; }
 export MODEM_PRELOAD="$root/stubs/kalem/build/libmodem.so"
 
-pkill -f "stubs/kalem/build/kalem" 2>/dev/null || true
-pkill -f "SqlServer.dll --port" 2>/dev/null || true
-sleep 0.5
+# The stand-ins that an earlier start left running hold the port and /dev/ttyUSB0.
+kill $(cat "$run/standins.pid" 2>/dev/null) 2>/dev/null && sleep 0.5
 "$root/stubs/kalem/build/kalem" "$KALEM_STATE" /dev/ttyUSB0 > "$run/kalem.log" 2>&1 &
+KALEM_PID=$!
 dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" --port 14330 --instance SQLEXPRESS \
     --login sa --password Devriye.2026 --data "$SQL_DATA" > "$run/sqlserver.log" 2>&1 &
+SQL_PID=$!
+echo "$KALEM_PID $SQL_PID" > "$run/standins.pid"
+XVFB_PID=
 if [ -z "${DISPLAY:-}" ]; then
     n=77
     while [ -e /tmp/.X$n-lock ]; do n=$((n + 1)); done
     Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp > "$run/xvfb.log" 2>&1 &
+    XVFB_PID=$!
     export DISPLAY=:$n
 fi
 for i in $(seq 100); do

@@ -13,8 +13,8 @@ cd tests/EVMETO.Tests/bin/Debug/net48
 MONO_IOMAP=all LANG=tr_TR.UTF-8 LD_PRELOAD="$MODEM_PRELOAD" \
     mono xunit.console.exe EVMETO.Tests.dll -noshadow -noappdomain -xml "$root/.run/tests.xml" "$@"
 code=$?
-pkill -f "stubs/kalem/build/kalem" 2>/dev/null
-pkill -f "SqlServer.dll --port" 2>/dev/null
+kill $KALEM_PID $SQL_PID $XVFB_PID 2>/dev/null
+rm -f "$root/.run/standins.pid"
 if [ -f "$root/.run/tests.xml" ]; then
     passed=$(grep -o 'passed="[0-9]*"' "$root/.run/tests.xml" | head -1 | tr -dc 0-9)
     failed=$(grep -o 'failed="[0-9]*"' "$root/.run/tests.xml" | head -1 | tr -dc 0-9)

@@ -64,6 +64,7 @@ static class Program
             IPEndPoint from = null;
             byte[] request = udp.Receive(ref from);
             if (request.Length == 0 || request[0] < 2 || request[0] > 4) continue;
+            if (request[0] == 4 && !Encoding.ASCII.GetString(request, 1, request.Length - 1).TrimEnd('\0').Equals(Instance, StringComparison.OrdinalIgnoreCase)) continue;
             byte[] text = Encoding.ASCII.GetBytes("ServerName;" + Dns.GetHostName() + ";InstanceName;" + Instance +
                 ";IsClustered;No;Version;10.0.0.0;tcp;" + Port + ";;");
             var reply = new byte[3 + text.Length];
@@ -75,7 +76,7 @@ static class Program
     }
 }
 
-enum ColType { Int, BigInt, NVarChar, DateTime, Bit, Float }
+enum ColType { Int, NVarChar, DateTime }
 
 class Session
 {
@@ -242,7 +243,7 @@ class Session
     void UseDatabase(string name, Tokens w)
     {
         Db?.Dispose();
-        Db = new SqliteConnection("Data Source=" + Program.DbPath(name) + ";Mode=ReadWrite");
+        Db = new SqliteConnection("Data Source=" + Program.DbPath(name) + ";Mode=ReadWrite;Pooling=False");
         Db.Open();
         w.EnvChange(1, name, DbName ?? "master");
         DbName = name;
@@ -318,7 +319,7 @@ class Session
             {
                 string path = Program.DbPath(m.Groups[1].Value);
                 if (File.Exists(path)) throw new SqliteException("Database '" + m.Groups[1].Value + "' already exists. Choose a different database name.", 1801);
-                using (var created = new SqliteConnection("Data Source=" + path)) created.Open();
+                using (var created = new SqliteConnection("Data Source=" + path + ";Pooling=False")) created.Open();
                 w.Done(more, 0, 0, done);
             }
             else if ((m = UseDb.Match(sql)).Success)
@@ -377,16 +378,12 @@ class Session
     static ColType TypeOf(string declared, List<object[]> rows, int i)
     {
         string t = (declared ?? "").ToUpperInvariant();
-        if (t.Contains("INT") && t != "INTEGER" || t == "INTEGER" && declared != null && rows.TrueForAll(r => r[i] is DBNull || r[i] is long l && l == (int)l))
-            return ColType.Int;
+        if (t.Contains("INT")) return ColType.Int;
         if (t.Contains("DATE") || t.Contains("TIME")) return ColType.DateTime;
-        if (t.Contains("BIT")) return ColType.Bit;
-        if (t.Contains("REAL") || t.Contains("FLOA") || t.Contains("DOUB")) return ColType.Float;
         if (t.Contains("CHAR") || t.Contains("TEXT")) return ColType.NVarChar;
         foreach (object[] row in rows)
         {
-            if (row[i] is long l) return l == (int)l ? ColType.Int : ColType.BigInt;
-            if (row[i] is double) return ColType.Float;
+            if (row[i] is long) return ColType.Int;
             if (!(row[i] is DBNull)) return ColType.NVarChar;
         }
         return ColType.NVarChar;
@@ -406,85 +403,24 @@ class Reader
     public string Chars(int n) { P += n * 2; return Encoding.Unicode.GetString(D, P - n * 2, n * 2); }
     byte[] Take(int n) { var b = new byte[n]; Array.Copy(D, P, b, 0, n); P += n; return b; }
 
+    /// <summary>A parameter's value: the program binds only datetime and nvarchar.</summary>
     public object Value()
     {
         byte type = Byte();
-        switch (type)
+        if (type == 0x6F)
         {
-            case 0x26: case 0x68: case 0x6D: case 0x6F: case 0x24:
-                {
-                    Byte();
-                    int len = Byte();
-                    if (len == 0) return null;
-                    byte[] b = Take(len);
-                    if (type == 0x26) return len == 1 ? b[0] : len == 2 ? BitConverter.ToInt16(b, 0) : len == 4 ? BitConverter.ToInt32(b, 0) : BitConverter.ToInt64(b, 0);
-                    if (type == 0x68) return b[0] != 0;
-                    if (type == 0x6D) return len == 4 ? BitConverter.ToSingle(b, 0) : BitConverter.ToDouble(b, 0);
-                    if (type == 0x24) return new Guid(b).ToString();
-                    DateTime dt = len == 4
-                        ? new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(b, 0)).AddMinutes(BitConverter.ToUInt16(b, 2))
-                        : new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0));
-                    return Tokens.DateText(dt);
-                }
-            case 0x28: case 0x2A:
-                {
-                    int scale = type == 0x2A ? Byte() : 0;
-                    int len = Byte();
-                    if (len == 0) return null;
-                    byte[] b = Take(len);
-                    int timeLen = len - 3;
-                    long units = 0;
-                    for (int i = timeLen - 1; i >= 0; i--) units = units << 8 | b[i];
-                    int days = b[timeLen] | b[timeLen + 1] << 8 | b[timeLen + 2] << 16;
-                    return Tokens.DateText(new DateTime(1, 1, 1).AddDays(days).AddTicks(units * (long)Math.Pow(10, 7 - scale)));
-                }
-            case 0xE7: case 0xA7: case 0xEF: case 0xAF:
-                {
-                    ushort max = UShort();
-                    Take(5);
-                    bool unicode = type == 0xE7 || type == 0xEF;
-                    byte[] b;
-                    if (max == 0xFFFF)
-                    {
-                        ulong total = BitConverter.ToUInt64(Take(8), 0);
-                        if (total == ulong.MaxValue) return null;
-                        var all = new MemoryStream();
-                        while (true)
-                        {
-                            int chunk = BitConverter.ToInt32(Take(4), 0);
-                            if (chunk == 0) break;
-                            all.Write(Take(chunk));
-                        }
-                        b = all.ToArray();
-                    }
-                    else
-                    {
-                        ushort len = UShort();
-                        if (len == 0xFFFF) return null;
-                        b = Take(len);
-                    }
-                    return unicode ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);
-                }
-            case 0x63: case 0x23:
-                {
-                    int max = BitConverter.ToInt32(Take(4), 0);
-                    Take(5);
-                    int len = BitConverter.ToInt32(Take(4), 0);
-                    if (len == -1) return null;
-                    byte[] b = Take(len);
-                    return type == 0x63 ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);
-                }
-            case 0x6A: case 0x6C:
-                {
-                    Byte(); Byte(); int scale = Byte();
-                    int len = Byte();
-                    if (len == 0) return null;
-                    byte[] b = Take(len);
-                    decimal v = 0;
-                    for (int i = len - 1; i >= 1; i--) v = v * 256 + b[i];
-                    v /= (decimal)Math.Pow(10, scale);
-                    return (double)(b[0] == 1 ? v : -v);
-                }
+            Byte();
+            int len = Byte();
+            if (len == 0) return null;
+            byte[] b = Take(len);
+            return Tokens.DateText(new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0)));
+        }
+        if (type == 0xE7)
+        {
+            UShort();
+            Take(5);
+            ushort len = UShort();
+            return len == 0xFFFF ? null : Encoding.Unicode.GetString(Take(len));
         }
         throw new NotSupportedException("parameter type 0x" + type.ToString("X2"));
     }
@@ -546,10 +482,7 @@ class Tokens
             switch (types[i])
             {
                 case ColType.Int: Byte(0x26); Byte(4); break;
-                case ColType.BigInt: Byte(0x26); Byte(8); break;
                 case ColType.DateTime: Byte(0x6F); Byte(8); break;
-                case ColType.Bit: Byte(0x68); Byte(1); break;
-                case ColType.Float: Byte(0x6D); Byte(8); break;
                 default: Byte(0xE7); UShort(8000); Bytes(Collation); break;
             }
             BVarChar(name(i));
@@ -566,15 +499,6 @@ class Tokens
             {
                 case ColType.Int:
                     if (v == null) Byte(0); else { Byte(4); Int(Convert.ToInt32(v, CultureInfo.InvariantCulture)); }
-                    break;
-                case ColType.BigInt:
-                    if (v == null) Byte(0); else { Byte(8); Bytes(BitConverter.GetBytes(Convert.ToInt64(v, CultureInfo.InvariantCulture))); }
-                    break;
-                case ColType.Bit:
-                    if (v == null) Byte(0); else { Byte(1); Byte((byte)(Convert.ToInt64(v, CultureInfo.InvariantCulture) != 0 ? 1 : 0)); }
-                    break;
-                case ColType.Float:
-                    if (v == null) Byte(0); else { Byte(8); Bytes(BitConverter.GetBytes(Convert.ToDouble(v, CultureInfo.InvariantCulture))); }
                     break;
                 case ColType.DateTime:
                     DateTime dt;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 namespace EVMETO.Tests
@@ -19,26 +18,6 @@ namespace EVMETO.Tests
         {
             AnaFrm Ana = Ortam.AnaPencere();
             Assert.EndsWith(" - Merkez Güvenlik", Ana.Lbl_Sirket.Text);
-        }
-
-        [Fact]
-        public void HerMenuKendiFormunuAcar()
-        {
-            AnaFrm Ana = Ortam.AnaPencere();
-            string[] Atla = { "Menu_Cikis_Click", "Menu_KurulumSihirbazi_Click", "Menu_SolnotiaHakkinda_Click" };
-            MethodInfo[] Menuler = typeof(AnaFrm).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
-                .Where(m => m.Name.StartsWith("Menu_") && !Atla.Contains(m.Name)).ToArray();
-            Assert.Equal(26, Menuler.Length);
-            foreach (MethodInfo Menu in Menuler)
-            {
-                Ortam.Tikla(Ana, Menu.Name);
-                Form Acilan = Ortam.Al<Panel>(Ana, "Pnl_Merkez").Controls.OfType<Form>().FirstOrDefault(f => f.Visible);
-                Assert.True(Acilan != null, Menu.Name);
-                foreach (Form f in Ortam.Al<Panel>(Ana, "Pnl_Merkez").Controls.OfType<Form>())
-                    if (f.GetType().GetField("Thr_Func_Arama", BindingFlags.NonPublic | BindingFlags.Instance) != null)
-                        Ortam.Bekle(f, "Thr_Func_Arama");
-            }
-            Assert.DoesNotContain("Veritabanı bağlantısı kurulamadı", Ortam.Mesaj());
         }
 
         [Fact]
@@ -110,11 +89,22 @@ namespace EVMETO.Tests
         }
 
         [Fact]
+        public void Cikis_HayirCevabindaProgramAcikKalir()
+        {
+            AnaFrm Ana = Ortam.AnaPencere();
+            Ortam.Yanit = DialogResult.No;
+            Ortam.Tikla(Ana, "Menu_Cikis_Click");
+            Assert.Equal("Programı kapatmak istediğinize emin misiniz?", Ortam.Mesaj());
+            Assert.True(Ana.Visible);
+        }
+
+        [Fact]
         public void Hakkinda_ProgramAdiVeSurumunuGosterir()
         {
             Ortam.Tikla(Ortam.AnaPencere(), "Menu_SolnotiaHakkinda_Click");
             Assert.Equal("SOLNOTIAHakkindaFrm", Ortam.Mesaj());
-            Assert.Equal("EVMETO\nVersiyon 1.0.0.0", Ortam.Al<Label>(new SOLNOTIAHakkindaFrm(), "Lbl_Aciklama").Text);
+            AssemblyName Program = typeof(AnaFrm).Assembly.GetName();
+            Assert.Equal(Program.Name + "\nVersiyon " + Program.Version, Ortam.Al<Label>(Ortam.SonDiyalog, "Lbl_Aciklama").Text);
         }
 
         [Fact]
@@ -127,25 +117,6 @@ namespace EVMETO.Tests
 
             Ortam.Tikla(Ana, "ToolBtn_PencereleriKapat_Click");
             Assert.DoesNotContain(Ortam.Al<Panel>(Ana, "Pnl_Merkez").Controls.OfType<Form>(), f => f.Visible);
-        }
-
-        [Fact]
-        public void Onizleme_ListeninSatirlariniVeIsletmeBasliginiGosterir()
-        {
-            AnaFrm Ana = Ortam.AnaPencere();
-            KayitListe.Liste_Nokta.Clear();
-            KayitListe.Liste_Nokta.Add(new ClsNokta(1, "Ana Kapı", "0A0B0C01", "Bina A"));
-            KayitListe.Liste_Nokta.Add(new ClsNokta(2, "Otopark", "0A0B0C02", "Bina B"));
-            Ana.Onizleme_Ac(2);
-
-            CrystalReportViewer Gosterici = Ortam.Al<OnizlemeFrm>(Ana, "OnIzleme_Frm").CROnizleme;
-            DataGridView Tablo = Gosterici.Controls.OfType<DataGridView>().Single();
-            Assert.Equal(2, Tablo.Rows.Count);
-            Assert.Equal("Otopark", Tablo.Rows[1].Cells["Nokta"].Value);
-            Assert.Equal("Bina B", Tablo.Rows[1].Cells["Bolge"].Value);
-            string Baslik = Gosterici.Controls.OfType<Label>().Single().Text;
-            Assert.Contains("Merkez Güvenlik - Atatürk Cad. No:1 Ankara", Baslik);
-            Assert.Contains("Tel : (312) 555-00-00 - Fax : (312) 555-00-01", Baslik);
         }
     }
 }

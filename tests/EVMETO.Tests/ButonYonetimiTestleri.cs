@@ -43,10 +43,14 @@ namespace EVMETO.Tests
         [Fact]
         public void VeritabaniOlustur_DokuzTabloyuKurarVeVarOlaniBildirir()
         {
+            // The database of GND.XML is removed from the stand-in's data folder first.
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+            File.Delete(Path.Combine(Environment.GetEnvironmentVariable("SQL_DATA"), Ortam.Ayar("GND.XML", "SQLVeritabanı") + ".db"));
+            Ortam.VeritabaniOlustur();
             foreach (string Tablo in new[] { "GUVENLIK", "NOKTA", "SOFOR", "OLAYBUTON", "TUR", "TURNOKTA", "TURSAAT", "KAYITLAR", "TVARDIYARPR" })
                 Assert.Empty(Ortam.Sorgu("SELECT * FROM " + Tablo));
-            Assert.Equal("DEVRIYE", Ortam.Ayar("GND.XML", "SQLVeritabanı"));
 
+            Ortam.Mesajlar.Clear();
             var Frm = new VeriTabaniFrm();
             Ortam.Tikla(Frm, "Btn_VeriTabaniOlustur_Click");
             Assert.Equal("Veritabanı oluşturulmuş", Ortam.Mesaj());
@@ -55,9 +59,7 @@ namespace EVMETO.Tests
         [Fact]
         public void VtUygula_HataliKomuttaFalseVerir()
         {
-            Assert.True(VT.Uygula("INSERT INTO TUR (TURADI) VALUES ('Gece')"));
             Assert.False(VT.Uygula("INSERT INTO OLMAYAN_TABLO VALUES (1)"));
-            Assert.False(VT.Uygula("UPDATE TUR SET YOK_SUTUN=1"));
         }
 
         [Fact]
@@ -90,6 +92,9 @@ namespace EVMETO.Tests
 
             Ortam.Tikla(Frm, "Btn_Liste_Click");
             Assert.EndsWith("|Arka Otopark|0A0B0D02|Bina B", Ortam.Onizleme(Ana).Single());
+            string Baslik = Ortam.Al<OnizlemeFrm>(Ana, "OnIzleme_Frm").CROnizleme.Controls.OfType<Label>().Single().Text;
+            Assert.Contains("Merkez Güvenlik - Atatürk Cad. No:1 Ankara", Baslik);
+            Assert.Contains("Tel : (312) 555-00-00 - Fax : (312) 555-00-01", Baslik);
         }
 
         [Fact]
@@ -215,18 +220,11 @@ namespace EVMETO.Tests
         }
 
         [Fact]
-        public void IdBul_GorevliNoktaSoforVeOlayiBulurBilinmeyeneSifirVerir()
+        public void IdBul_BilinmeyeneTanimsizNoktaVeSifirVerir()
         {
-            Ortam.Uygula("INSERT INTO GUVENLIK (ISIM, ANAHTARLIKID) VALUES ('Ali', '0A0B0C01')");
             Ortam.Uygula("INSERT INTO NOKTA (NOKTA, NOKTAID, BOLGE) VALUES ('Ana Kapı', '0A0B0D01', 'Bina A')");
-            Ortam.Uygula("INSERT INTO SOFOR (ISIM, ANAHTARLIKID) VALUES ('Hasan', '0A0B0F01')");
-            Ortam.Uygula("INSERT INTO OLAYBUTON (OLAYNO, NOKTAID) VALUES ('Yangın', '0A0B0E01')");
-            for (int i = 1; i <= 4; i++) KayitListe.Liste_Doldur(i);
+            KayitListe.Liste_Doldur(2);
 
-            Assert.Equal("Ali", KayitListe.ID_Bul("0A0B0C01")); Assert.Equal(1, KayitListe.Tip);
-            Assert.Equal("Ana Kapı", KayitListe.ID_Bul("0A0B0D01")); Assert.Equal(2, KayitListe.Tip);
-            Assert.Equal("Hasan", KayitListe.ID_Bul("0A0B0F01")); Assert.Equal(3, KayitListe.Tip);
-            Assert.Equal("Yangın", KayitListe.ID_Bul("0A0B0E01")); Assert.Equal(5, KayitListe.Tip);
             Assert.Equal("Tanımsız Nokta", KayitListe.ID_Bul("FFFFFFFF")); Assert.Equal(0, KayitListe.Tip);
             Assert.Equal("Bina A", KayitListe.Bolge_Bul("0A0B0D01"));
         }

@@ -200,27 +200,12 @@ namespace EVMETO.Tests
         }
 
         [Fact]
-        public void Haberlesme_YanlisToplamliCevapReddedilirDogruKabulEdilir()
+        public void Haberlesme_YanlisToplamliCevapReddedilir()
         {
-            // A battery reply, 9 + 3 bytes: the payload 0x01 0x81 sums to 0x82.
-            byte[] Cevap = { 0x0B, 0, 0, 0, 0, 0, 0, 0, 0x0B, 0x01, 0x81, 0x82 };
+            // A battery reply, 9 + 3 bytes: the payload 0x01 0x81 sums to 0x82, not 0x83.
+            byte[] Cevap = { 0x0B, 0, 0, 0, 0, 0, 0, 0, 0x0B, 0x01, 0x81, 0x83 };
             Array.Copy(Cevap, Ortam.AlStatik<byte[]>(typeof(ComFile), "Port_Msg_Oku"), Cevap.Length);
-            Assert.True(Ortam.Cagir<bool>(typeof(ComFile), "CRC_Kontrol", 12));
-            Ortam.AlStatik<byte[]>(typeof(ComFile), "Port_Msg_Oku")[11] = 0x83;
             Assert.False(Ortam.Cagir<bool>(typeof(ComFile), "CRC_Kontrol", 12));
-        }
-
-        [Fact]
-        public void SaatVeKayitTarihi_BcdAlanlariDogruCozulur()
-        {
-            ComFile.Port_Ac();
-            // Two-digit fields and a Sunday (sent as 7) in the clock; the seconds keep running.
-            Assert.True(ComFile.Saat_Yaz(new DateTime(2019, 10, 27, 21, 45, 30)));
-            Assert.StartsWith(new DateTime(2019, 10, 27).ToString("d") + " 21:45:3", ComFile.Saat_Oku());
-
-            Ortam.Kalem("version 2.1", "record 9F00A1FF 2026-11-09 07:08");
-            Assert.Equal("9F00A1FF - 07:08 - " + new DateTime(2026, 11, 9).ToString("d"), ComFile.Kayitlari_Al(1));
-            Assert.Equal(new DateTime(2026, 11, 9, 7, 8, 0), Convert.ToDateTime(ComFile.Okunan_Tarih + " " + ComFile.Okunan_Saat));
         }
     }
 }

@@ -21,6 +21,8 @@ namespace EVMETO.Tests
     {
         public static readonly List<string> Mesajlar = new List<string>();
         public static DialogResult Yanit = DialogResult.Yes;
+        /// <summary>The last dialog (not a message box) that was answered.</summary>
+        public static Form SonDiyalog;
         static readonly string Dizin = Application.StartupPath;
 
         static Ortam()
@@ -40,6 +42,7 @@ namespace EVMETO.Tests
                         if (!f.Visible || !f.Modal || !f.IsHandleCreated) continue;
                         FieldInfo Metin = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         lock (Mesajlar) Mesajlar.Add(Metin != null ? (string)Metin.GetValue(f) : f.GetType().Name);
+                        if (Metin == null) SonDiyalog = f;
                         DialogResult Cevap = Metin != null ? Yanit : DialogResult.Cancel;
                         f.BeginInvoke(new Action(() => f.DialogResult = Cevap));
                     }
@@ -170,7 +173,7 @@ namespace EVMETO.Tests
             if (!VtVar)
             {
                 try { using (var c = new SqlConnection(VT.Baglanti())) c.Open(); }
-                catch (SqlException) { VeritabaniOlustur(); }
+                catch (SqlException) { VeritabaniOlustur(); lock (Mesajlar) Mesajlar.Clear(); }
                 VtVar = true;
             }
             foreach (string Tablo in new[] { "GUVENLIK", "NOKTA", "SOFOR", "OLAYBUTON", "TUR", "TURNOKTA", "TURSAAT", "KAYITLAR", "TVARDIYARPR" })

@@ -126,14 +126,19 @@ namespace EVMETO.Tests
         }
 
         [Fact]
-        public void BasitRapor_GununKayitlariZamanSirasiyla()
+        public void BasitRapor_GununKayitlariZamanSirasiylaVeBaskaRapordanSonra()
         {
             var Frm = Ortam.Menu<BasitRprFrm>(Ana, "Menu_BasitRapor_Click", "BasitRpr_Frm");
             Ortam.Tikla(Frm, "Btn_Listele_Click");
             DataGridView Tablo = Ortam.Al<DataGridView>(Frm, "Grid_Rapor");
-            Assert.Equal(new[] { "Ali", "Ana Kapı", "Yangın", "Otopark", "Veli", "Ana Kapı", "Hasan", "Otopark", "Yangın", "Yangın" },
-                Tablo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Nokta"].Value));
+            string[] Noktalar = { "Ali", "Ana Kapı", "Yangın", "Otopark", "Veli", "Ana Kapı", "Hasan", "Otopark", "Yangın", "Yangın" };
+            Assert.Equal(Noktalar, Tablo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Nokta"].Value));
             Assert.Equal(DateTime.Today.AddHours(14).AddMinutes(40), Tablo.Rows[9].Cells["Zaman"].Value);
+
+            // The Olay report refills the list that the reports share; Basit Rapor keeps its rows.
+            Ortam.Tikla(Ortam.Menu<OlayRprFrm>(Ana, "Menu_OlayRpr_Click", "OlayRpr_Frm"), "Btn_Listele_Click");
+            Ortam.Menu<BasitRprFrm>(Ana, "Menu_BasitRapor_Click", "BasitRpr_Frm");
+            Assert.Equal(Noktalar, Tablo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Nokta"].Value));
 
             Ortam.Al<DateTimePicker>(Frm, "Dt_BasTarih").Value = DateTime.Today.AddDays(-1);
             Ortam.Al<DateTimePicker>(Frm, "Dt_BitTarih").Value = DateTime.Today.AddDays(-1);
