@@ -47,7 +47,7 @@ namespace EVMETO.Tests
             System.Data.SqlClient.SqlConnection.ClearAllPools();
             File.Delete(Path.Combine(Environment.GetEnvironmentVariable("SQL_DATA"), Ortam.Ayar("GND.XML", "SQLVeritabanı") + ".db"));
             Ortam.VeritabaniOlustur();
-            foreach (string Tablo in new[] { "GUVENLIK", "NOKTA", "SOFOR", "OLAYBUTON", "TUR", "TURNOKTA", "TURSAAT", "KAYITLAR", "TVARDIYARPR" })
+            foreach (string Tablo in Ortam.Tablolar)
                 Assert.Empty(Ortam.Sorgu("SELECT * FROM " + Tablo));
 
             Ortam.Mesajlar.Clear();

@@ -163,6 +163,9 @@ namespace EVMETO.Tests
 
         static bool VtVar;
 
+        /// <summary>The nine tables that the creation scripts make.</summary>
+        public static readonly string[] Tablolar = new[] { "GUVENLIK", "NOKTA", "SOFOR", "OLAYBUTON", "TUR", "TURNOKTA", "TURSAAT", "KAYITLAR", "TVARDIYARPR" };
+
         /// <summary>
         /// The database with empty tables. It is made once by the program's own "Oluştur" job
         /// (Veritabanı Ayarları) when the stand-in does not hold it yet.
@@ -176,7 +179,7 @@ namespace EVMETO.Tests
                 catch (SqlException) { VeritabaniOlustur(); lock (Mesajlar) Mesajlar.Clear(); }
                 VtVar = true;
             }
-            foreach (string Tablo in new[] { "GUVENLIK", "NOKTA", "SOFOR", "OLAYBUTON", "TUR", "TURNOKTA", "TURSAAT", "KAYITLAR", "TVARDIYARPR" })
+            foreach (string Tablo in Tablolar)
                 Assert.True(VT.Uygula("DELETE FROM " + Tablo), Tablo);
             foreach (int i in new[] { 1, 2, 3, 4, 6, 7, 8 }) KayitListe.Liste_Doldur(i);
         }
