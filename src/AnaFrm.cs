@@ -48,11 +48,9 @@ namespace EVMETO
         {
             InitializeComponent();
 
-            Control.CheckForIllegalCrossThreadCalls = false;
-
             // This is a foreground thread running an endless loop, so it keeps the process alive
-            // after the window goes. Both exit paths therefore end with Environment.Exit(0) rather
-            // than a normal return.
+            // after the window goes. Closing therefore ends with Environment.Exit(0) rather than a
+            // normal return.
             Thr_Hab = new Thread(ThrFuncHab);
             Thr_Hab.Start();
 
@@ -97,38 +95,43 @@ namespace EVMETO
             // the status bar.
             while (true)
             {
-                // While communication is active, the two "connected" images swap on each pass, so
-                // the icon blinks with an 800 ms period (two 400 ms ticks). When communication is
-                // not active, only the "no connection" image is shown.
-                if (ComFile.Haberlesme_Var)
+                // The controls belong to the window's thread, so the changes are made there, once
+                // the window has been created.
+                if (IsHandleCreated) Invoke(new MethodInvoker(delegate
                 {
-                    // Only one of the three status images should be visible at a time. Each branch
-                    // hides the other two before showing its own.
-                    if (Img_BaglantiVar_1.Visible)
+                    // While communication is active, the two "connected" images swap on each pass,
+                    // so the icon blinks with an 800 ms period (two 400 ms ticks). When
+                    // communication is not active, only the "no connection" image is shown.
+                    if (ComFile.Haberlesme_Var)
                     {
-                        Img_BaglantiYok.Visible = false;
-                        Img_BaglantiVar_1.Visible = false;
-                        Img_BaglantiVar_2.Visible = true;
+                        // Only one of the three status images should be visible at a time. Each
+                        // branch hides the other two before showing its own.
+                        if (Img_BaglantiVar_1.Visible)
+                        {
+                            Img_BaglantiYok.Visible = false;
+                            Img_BaglantiVar_1.Visible = false;
+                            Img_BaglantiVar_2.Visible = true;
+                        }
+                        else
+                        {
+                            Img_BaglantiYok.Visible = false;
+                            Img_BaglantiVar_2.Visible = false;
+                            Img_BaglantiVar_1.Visible = true;
+                        }
                     }
                     else
                     {
-                        Img_BaglantiYok.Visible = false;
                         Img_BaglantiVar_2.Visible = false;
-                        Img_BaglantiVar_1.Visible = true;
+                        Img_BaglantiVar_1.Visible = false;
+                        Img_BaglantiYok.Visible = true;
                     }
-                }
-                else
-                {
-                    Img_BaglantiVar_2.Visible = false;
-                    Img_BaglantiVar_1.Visible = false;
-                    Img_BaglantiYok.Visible = true;
-                }
 
-                // The clock uses the current culture's default DateTime format.
-                Lbl_Saat.Text = DateTime.Now.ToString();
-                // Repaints the status panel directly so the icon and clock change show on every
-                // tick.
-                Pnl_Status.Refresh();
+                    // The clock uses the current culture's default DateTime format.
+                    Lbl_Saat.Text = DateTime.Now.ToString();
+                    // Repaints the status panel directly so the icon and clock change show on
+                    // every tick.
+                    Pnl_Status.Refresh();
+                }));
                 Thread.Sleep(400);
             }
         }
@@ -396,6 +399,8 @@ namespace EVMETO
         //============================================================
         public void Aciklama_Ekle(string Aciklama)
         {
+            // The workers call this too: the list belongs to the window's thread.
+            if (InvokeRequired) { Invoke(new Action<string>(Aciklama_Ekle), Aciklama); return; }
             // The newest entry is inserted at index 0, so the list shows the latest first. The
             // same timestamped line is also written to the log.
             List_Aciklama.Items.Insert(0, DateTime.Now.ToLongTimeString() + " - " + Aciklama);
@@ -447,10 +452,9 @@ namespace EVMETO
         //============================================================
         private void Menu_Cikis_Click(object sender, EventArgs e)
         {
-            // The port is not closed on this path, and communication activity is not checked here.
-            DialogResult Sonuc = MessageBox.Show("Programı kapatmak istediğinize emin misiniz?", "Dikkat", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-            if (Sonuc == DialogResult.Yes)
-                Environment.Exit(0);
+            // Leaves through AnaFrm_FormClosing, which refuses while the device is communicating,
+            // asks for confirmation and closes the port.
+            Close();
         }
         //============================================================
         private void Menu_GuvenlikNoktasi_Click(object sender, EventArgs e)

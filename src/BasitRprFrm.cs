@@ -37,28 +37,40 @@ namespace EVMETO
             if (VT.BaglantiTipi)
             {
                 VT.AccessBaglanti.Open();
-                VT.AccessCmd.CommandText = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN ? AND ? ORDER BY ZAMAN";
-                VT.AccessCmd.Parameters.Clear();
-                VT.AccessCmd.Parameters.AddWithValue("@BAS", Bas);
-                VT.AccessCmd.Parameters.AddWithValue("@BIT", Bit);
-                VT.AccessDr = VT.AccessCmd.ExecuteReader();
-                while (VT.AccessDr.Read())
-                    KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString()));
-                VT.AccessBaglanti.Close();
-                VT.AccessCmd.Parameters.Clear();
+                try
+                {
+                    VT.AccessCmd.CommandText = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN ? AND ? ORDER BY ZAMAN";
+                    VT.AccessCmd.Parameters.Clear();
+                    VT.AccessCmd.Parameters.AddWithValue("@BAS", Bas);
+                    VT.AccessCmd.Parameters.AddWithValue("@BIT", Bit);
+                    VT.AccessDr = VT.AccessCmd.ExecuteReader();
+                    while (VT.AccessDr.Read())
+                        KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString()));
+                }
+                finally
+                {
+                    VT.AccessBaglanti.Close();
+                    VT.AccessCmd.Parameters.Clear();
+                }
             }
             else
             {
                 VT.SQLBaglanti.Open();
-                VT.SQLCmd.CommandText = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN @BAS AND @BIT ORDER BY ZAMAN";
-                VT.SQLCmd.Parameters.Clear();
-                VT.SQLCmd.Parameters.AddWithValue("@BAS", Bas);
-                VT.SQLCmd.Parameters.AddWithValue("@BIT", Bit);
-                VT.SQLDr = VT.SQLCmd.ExecuteReader();
-                while (VT.SQLDr.Read())
-                    KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString()));
-                VT.SQLBaglanti.Close();
-                VT.SQLCmd.Parameters.Clear();
+                try
+                {
+                    VT.SQLCmd.CommandText = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN @BAS AND @BIT ORDER BY ZAMAN";
+                    VT.SQLCmd.Parameters.Clear();
+                    VT.SQLCmd.Parameters.AddWithValue("@BAS", Bas);
+                    VT.SQLCmd.Parameters.AddWithValue("@BIT", Bit);
+                    VT.SQLDr = VT.SQLCmd.ExecuteReader();
+                    while (VT.SQLDr.Read())
+                        KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString()));
+                }
+                finally
+                {
+                    VT.SQLBaglanti.Close();
+                    VT.SQLCmd.Parameters.Clear();
+                }
             }
 
             Grid_Rapor.DataSource = null;

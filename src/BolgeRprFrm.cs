@@ -82,32 +82,38 @@ namespace EVMETO
                         "# AND #" + Dt_BitTarih.Value.AddHours(Convert.ToInt16(ParcalaBitSaat[0])).AddMinutes(Convert.ToInt16(ParcalaBitSaat[1])).ToString("yyyy-MM-dd HH:mm:59") +
                         "# and BOLGE=? AND TIP=2 ORDER BY BOLGE, NOKTA, ZAMAN";
                 }
-                // The connection is opened per run and closed after reading, so each click needs
-                // it closed beforehand.
+                // The connection is opened per run and closed after reading, also when reading
+                // fails, since each click needs it closed beforehand.
                 VT.AccessBaglanti.Open();
-                VT.AccessCmd.CommandText = SQL;
-                VT.AccessCmd.Parameters.Clear();
-                // The Access provider binds "?" by position, so only the one region parameter may
-                // be added, and only when a single region is chosen.
-                if (!Rdb_TumBolge.Checked)
-                    VT.AccessCmd.Parameters.AddWithValue("@BOLGE", Cmb_Bolge.Text);
-                VT.AccessDr = VT.AccessCmd.ExecuteReader();
-                while (VT.AccessDr.Read())
+                try
                 {
-                    // The ORDER BY puts duplicates next to each other. A row is kept only when its
-                    // region (column 2), point (column 3) or time (column 1) differs from the row
-                    // before.
-                    if (VT.AccessDr.GetValue(2).ToString() != BolgeKontrol || VT.AccessDr.GetValue(3).ToString() != NoktaKontrol || VT.AccessDr.GetDateTime(1) != ZamanKontrol)
+                    VT.AccessCmd.CommandText = SQL;
+                    VT.AccessCmd.Parameters.Clear();
+                    // The Access provider binds "?" by position, so only the one region parameter may
+                    // be added, and only when a single region is chosen.
+                    if (!Rdb_TumBolge.Checked)
+                        VT.AccessCmd.Parameters.AddWithValue("@BOLGE", Cmb_Bolge.Text);
+                    VT.AccessDr = VT.AccessCmd.ExecuteReader();
+                    while (VT.AccessDr.Read())
                     {
-                        _BasitRapor = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
-                        KayitListe.Liste_BasitRapor.Add(_BasitRapor);
-                        BolgeKontrol = VT.AccessDr.GetValue(2).ToString();
-                        NoktaKontrol = VT.AccessDr.GetValue(3).ToString();
-                        ZamanKontrol = VT.AccessDr.GetDateTime(1);
+                        // The ORDER BY puts duplicates next to each other. A row is kept only when its
+                        // region (column 2), point (column 3) or time (column 1) differs from the row
+                        // before.
+                        if (VT.AccessDr.GetValue(2).ToString() != BolgeKontrol || VT.AccessDr.GetValue(3).ToString() != NoktaKontrol || VT.AccessDr.GetDateTime(1) != ZamanKontrol)
+                        {
+                            _BasitRapor = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
+                            KayitListe.Liste_BasitRapor.Add(_BasitRapor);
+                            BolgeKontrol = VT.AccessDr.GetValue(2).ToString();
+                            NoktaKontrol = VT.AccessDr.GetValue(3).ToString();
+                            ZamanKontrol = VT.AccessDr.GetDateTime(1);
+                        }
                     }
                 }
-                VT.AccessCmd.Parameters.Clear();
-                VT.AccessBaglanti.Close();
+                finally
+                {
+                    VT.AccessCmd.Parameters.Clear();
+                    VT.AccessBaglanti.Close();
+                }
             }
             else
             {
@@ -130,24 +136,30 @@ namespace EVMETO
                         "' and BOLGE=@BOLGE AND TIP=2 ORDER BY BOLGE, NOKTA, ZAMAN";
                 }
                 VT.SQLBaglanti.Open();
-                VT.SQLCmd.CommandText = SQL;
-                VT.SQLCmd.Parameters.Clear();
-                if (!Rdb_TumBolge.Checked)
-                    VT.SQLCmd.Parameters.AddWithValue("@BOLGE", Cmb_Bolge.Text);
-                VT.SQLDr = VT.SQLCmd.ExecuteReader();
-                while (VT.SQLDr.Read())
+                try
                 {
-                    if (VT.SQLDr.GetValue(2).ToString() != BolgeKontrol || VT.SQLDr.GetValue(3).ToString() != NoktaKontrol || VT.SQLDr.GetDateTime(1) != ZamanKontrol)
+                    VT.SQLCmd.CommandText = SQL;
+                    VT.SQLCmd.Parameters.Clear();
+                    if (!Rdb_TumBolge.Checked)
+                        VT.SQLCmd.Parameters.AddWithValue("@BOLGE", Cmb_Bolge.Text);
+                    VT.SQLDr = VT.SQLCmd.ExecuteReader();
+                    while (VT.SQLDr.Read())
                     {
-                        _BasitRapor = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
-                        KayitListe.Liste_BasitRapor.Add(_BasitRapor);
-                        BolgeKontrol = VT.SQLDr.GetValue(2).ToString();
-                        NoktaKontrol = VT.SQLDr.GetValue(3).ToString();
-                        ZamanKontrol = VT.SQLDr.GetDateTime(1);
+                        if (VT.SQLDr.GetValue(2).ToString() != BolgeKontrol || VT.SQLDr.GetValue(3).ToString() != NoktaKontrol || VT.SQLDr.GetDateTime(1) != ZamanKontrol)
+                        {
+                            _BasitRapor = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
+                            KayitListe.Liste_BasitRapor.Add(_BasitRapor);
+                            BolgeKontrol = VT.SQLDr.GetValue(2).ToString();
+                            NoktaKontrol = VT.SQLDr.GetValue(3).ToString();
+                            ZamanKontrol = VT.SQLDr.GetDateTime(1);
+                        }
                     }
                 }
-                VT.SQLCmd.Parameters.Clear();
-                VT.SQLBaglanti.Close();
+                finally
+                {
+                    VT.SQLCmd.Parameters.Clear();
+                    VT.SQLBaglanti.Close();
+                }
             }
             // Opens the preview only after both readers have filled the shared list.
             Ana_Frm.Onizleme_Ac(13);

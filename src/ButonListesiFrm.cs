@@ -26,15 +26,14 @@ namespace EVMETO
         {
             InitializeComponent();
             Ana_Frm = _AnaFrm;
-            // The list is read on a worker thread that writes the controls directly.
-            CheckForIllegalCrossThreadCalls = false;
         }
 
         private bool Port_Ac()
         {
             if (ComFile.Port_Ac() == "Port Açılamadı")
             {
-                MessageBox.Show("Port Açılamadı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Called by the worker: the box is shown on the main window's thread.
+                Ana_Frm.Invoke(new MethodInvoker(delegate { MessageBox.Show("Port Açılamadı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
                 return false;
             }
             else
@@ -51,8 +50,12 @@ namespace EVMETO
         {
             if (!Port_Ac()) return;
 
-            Lbl_Baslik.Text = "Butonlar Okunuyor";
-            List_Buton.Items.Clear();
+            // The list is read on a worker thread; the controls are changed on the window's.
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                Lbl_Baslik.Text = "Butonlar Okunuyor";
+                List_Buton.Items.Clear();
+            }));
 
             // The names come from the cached lists, so they are refilled first.
             KayitListe.Liste_Doldur(1);
@@ -66,22 +69,25 @@ namespace EVMETO
 
             int Sayi = ComFile.ID_Sayisi_Oku();
             if (Sayi == -1)
-                Lbl_Aciklama.Text = "Buton Sayısı Okunamadı";
+                Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = "Buton Sayısı Okunamadı"; }));
             else
             {
                 for (int Ix = 1; Ix <= Sayi; Ix++)
                 {
                     string ID = ComFile.ID_Oku(Ix);
                     if (ID == "Okunamadı")
-                        List_Buton.Items.Add(Ix.ToString() + ". " + ID);
+                        Ana_Frm.Invoke(new MethodInvoker(delegate { List_Buton.Items.Add(Ix.ToString() + ". " + ID); }));
                     else
-                        List_Buton.Items.Add(Ix.ToString() + ". " + ID + " - " + KayitListe.ID_Bul(ID));
+                        Ana_Frm.Invoke(new MethodInvoker(delegate { List_Buton.Items.Add(Ix.ToString() + ". " + ID + " - " + KayitListe.ID_Bul(ID)); }));
                 }
-                Lbl_Aciklama.Text = Sayi.ToString() + " Adet Buton Okundu";
+                Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = Sayi.ToString() + " Adet Buton Okundu"; }));
             }
-            Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
 
-            Lbl_Baslik.Text = "Buton Listesi";
+                Lbl_Baslik.Text = "Buton Listesi";
+            }));
             ComFile.Haberlesme_Var = false;
         }
 

@@ -19,11 +19,6 @@ namespace EVMETO
             InitializeComponent();
             
             Ana_Frm = _AnaFrm;
-
-            // The teaching pass runs on a worker thread and writes Lbl_Baslik, Lbl_Aciklama and
-            // Progres directly; turning this check off keeps WinForms from throwing on those
-            // cross-thread calls.
-            CheckForIllegalCrossThreadCalls = false;
         }
         #endregion
 
@@ -32,7 +27,8 @@ namespace EVMETO
         {
             if (ComFile.Port_Ac() == "Port Açılamadı")
             {
-                MessageBox.Show("Port Açılamadı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Called by the worker: the box is shown on the main window's thread.
+                Ana_Frm.Invoke(new MethodInvoker(delegate { MessageBox.Show("Port Açılamadı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
 
                 return false;
             }
@@ -45,7 +41,9 @@ namespace EVMETO
         private void Btn_ButonOgret_Click(object sender, EventArgs e)
         {
             // The thread is started and not joined, so the click returns at once while the reader
-            // is taught in the background.
+            // is taught in the background. A click during a pass is ignored: the pass owns the
+            // list and the port.
+            if (Thr_Func != null && Thr_Func.IsAlive) return;
             Thr_Func = new Thread(ThrFunc_ButonOgret);
             Thr_Func.Start();
         }
@@ -61,7 +59,8 @@ namespace EVMETO
 
             int Sayac = 0;
             
-            Lbl_Baslik.Text = "Butonlar Öğretiliyor";
+            // The controls belong to the main window's thread, so the pass changes them there.
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Baslik.Text = "Butonlar Öğretiliyor"; }));
 
             KayitListe.Liste_Doldur(1);
             KayitListe.Liste_Doldur(2);
@@ -105,14 +104,17 @@ namespace EVMETO
 
             // Value starts at 1 and rises once per item, hence the extra one; with 3 guards, 2
             // checkpoints, no drivers and 1 event, Maximum is 7 and Value runs 1 to 7.
-            Progres.Maximum = KayitListe.Liste_Gorevli.Count + 
-                              KayitListe.Liste_Nokta.Count + 
-                              KayitListe.Liste_Sofor.Count +
-                              KayitListe.Liste_Olay.Count + 1;
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                Progres.Maximum = KayitListe.Liste_Gorevli.Count + 
+                                  KayitListe.Liste_Nokta.Count + 
+                                  KayitListe.Liste_Sofor.Count +
+                                  KayitListe.Liste_Olay.Count + 1;
 
-            Progres.Value   = 1;
+                Progres.Value   = 1;
 
-            Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() + " / " + "1";
+                Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() + " / " + "1";
+            }));
             
             // Görevli, Nokta, Şoför ve Olay bilgileri gönderiliyor
             ComFile.Port_Ac();
@@ -135,17 +137,23 @@ namespace EVMETO
                     Ana_Frm.Aciklama_Ekle((Ix + 1).ToString() + ". ID : " + Liste_TOMID[Ix].Tip +" Öğretilemedi");
                 
 
-                Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() + " / " + (Ix + 1).ToString();
+                Ana_Frm.Invoke(new MethodInvoker(delegate
+                {
+                    Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() + " / " + (Ix + 1).ToString();
 
-                Progres.Value += 1;
-                Progres.Refresh();
+                    Progres.Value += 1;
+                    Progres.Refresh();
+                }));
             }
             
-            Progres.Value = 0;
-            Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() +" Adet Buton dan "+Sayac.ToString() + " Adet Öğretildi";
-            Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                Progres.Value = 0;
+                Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() +" Adet Buton dan "+Sayac.ToString() + " Adet Öğretildi";
+                Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
 
-            Lbl_Baslik.Text = "Buton Öğret";
+                Lbl_Baslik.Text = "Buton Öğret";
+            }));
             ComFile.Haberlesme_Var = false;
         }
         #endregion

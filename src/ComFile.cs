@@ -123,8 +123,7 @@ namespace EVMETO
 
         public static bool Port_Kapat()                     // Halihazırda açık ise bağlantıyı kapatır
         {
-            Port.Close();
-            if (Port.IsOpen == true)                        // IF ile bağlantı kapanmamış ise tekrar kapatmayı dener
+            if (Port.IsOpen == true)                        // Bağlantı açık ise kapatır
             {
                 try
                 {
@@ -198,9 +197,8 @@ namespace EVMETO
 
 	        if (Port.IsOpen)//Acik bir port var ise
             { 
-                Port.DiscardOutBuffer();                    // Cıkıs buffer'ini temizler
-                Port.DiscardInBuffer();                     // Giris buffer'ini temizler
-
+                // Nothing is discarded here: Port_Yaz emptied the buffers before the frame, and
+                // the reply may already be waiting.
                 try
                 {
 		            // Reads exactly rByt bytes. A timeout on any byte fails the attempt, and

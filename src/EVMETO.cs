@@ -55,10 +55,6 @@ namespace EVMETO
 
 			Ana_Frm	= _AnaFrm;
 
-			// This flag is static and applies to every form in the process. The scan thread writes
-			// to the labels, bar and button directly, and that only works while it stays false.
-			System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-
 			Thr_Func_Arama			= new Thread(new ThreadStart(ThrFunc_Arama));
 			Thr_Func_Arama.Start();
 		}
@@ -156,13 +152,13 @@ namespace EVMETO
 			}
 		}
 
+		/// <summary>
+		/// Reads what the cradle sent after Port_Yaz, which may already be waiting in the buffer.
+		/// </summary>
 		private bool Port_Oku()
 		{
 			if(Port.IsOpen == true)
 			{
-				Port.DiscardOutBuffer();
-				Port.DiscardInBuffer();
-
 				try
 				{
 					Buf_Oku[0]	= (byte)Port.ReadByte();
@@ -198,19 +194,23 @@ namespace EVMETO
 
 			// With no ports the scan still goes on. The loop does nothing and the not-found branch
 			// is taken.
-			if(Port_Liste.Count==0) MessageBox.Show("Port Bulunamadı..","Dikkat",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			if(Port_Liste.Count==0) Ana_Frm.Invoke(new MethodInvoker(delegate { MessageBox.Show("Port Bulunamadı..","Dikkat",MessageBoxButtons.OK,MessageBoxIcon.Error); }));
 
             // One step per port, so the last port brings the value to the maximum. With 3 ports
-            // the value goes 1, 2, 3.
-            Bar.Maximum    = Port_Liste.Count;
+            // the value goes 1, 2, 3. The controls belong to the main window's thread, so the
+            // scan changes them there.
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Bar.Maximum = Port_Liste.Count; }));
 
 			ComFile.Port_Kapat();
 
-            Bar.Value      = 0;
-            Bar.Visible    = true;
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                Bar.Value      = 0;
+                Bar.Visible    = true;
 
-			Lbl_Baslik.Text = "Kalem Aranıyor..";
-			Btn_Iptal.Text  = "İptal";	
+                Lbl_Baslik.Text = "Kalem Aranıyor..";
+                Btn_Iptal.Text  = "İptal";
+            }));
 
 			// The probe sends byte 1, and a port counts as the cradle only if it answers with byte
 			// 1.
@@ -221,11 +221,14 @@ namespace EVMETO
 
 			for(i=0;i<Port_Liste.Count;i++)
 			{
-                Bar.Value = Bar.Value + 1;
+                Ana_Frm.Invoke(new MethodInvoker(delegate
+                {
+                    Bar.Value = Bar.Value + 1;
 
- 				Lbl_Port.Text	= Port_Liste[i].ToString() + " Aranıyor";
+                    Lbl_Port.Text	= Port_Liste[i].ToString() + " Aranıyor";
 
-				this.Refresh();
+                    this.Refresh();
+                }));
 
                 Thread.Sleep(500);
 
@@ -240,28 +243,31 @@ namespace EVMETO
 
                 Port_Kapat();
 
-                Lbl_Port.Text = "Haberleşme yuvası " + Port_Liste[i].ToString() + " Üzerinde Bulundu";
+                Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Port.Text = "Haberleşme yuvası " + Port_Liste[i].ToString() + " Üzerinde Bulundu"; }));
                 Ana_Frm.Aciklama_Ekle("Haberleşme yuvası " + Port_Liste[i].ToString() + " Üzerinde Bulundu");
 
                 // The write reports its result as text, and only these two literals are treated as
                 // errors.
                 Aciklama = XMLFile.XML_Deger_Yaz("GND.xml", "Text='Port Name'", "Value", Port_Liste[i].ToString());
-                if (Aciklama == "Dosya Bulunamadı") { MessageBox.Show("'GND.xml' dosyası bulunamadı..\nLütfen dosyanın çalışma dizininde olduğundan emin olun", "Dosya Bulunamıyor", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
-                else if (Aciklama == "Kayıt Bulunamadı") { MessageBox.Show("'GND.xml' dosyası arızalı, kayıt yapılamıyor..", "Dosya Hatası", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+                if (Aciklama == "Dosya Bulunamadı") { Ana_Frm.Invoke(new MethodInvoker(delegate { MessageBox.Show("'GND.xml' dosyası bulunamadı..\nLütfen dosyanın çalışma dizininde olduğundan emin olun", "Dosya Bulunamıyor", MessageBoxButtons.OK, MessageBoxIcon.Warning); })); }
+                else if (Aciklama == "Kayıt Bulunamadı") { Ana_Frm.Invoke(new MethodInvoker(delegate { MessageBox.Show("'GND.xml' dosyası arızalı, kayıt yapılamıyor..", "Dosya Hatası", MessageBoxButtons.OK, MessageBoxIcon.Warning); })); }
                 // The scan stops at the first port that answers.
                 break;
 			}
 
-            // Whether the cradle was found is decided only by "Bulundu" in the label text.
-            // Changing the wording of the found message changes this outcome.
-            if (Lbl_Port.Text.IndexOf("Bulundu") == -1) { Lbl_Port.Text = "Haberleşme yuvası bulunamadı"; Ana_Frm.Aciklama_Ekle("Haberleşme yuvası bulunamadı"); }
-			// Form_Gizle hides forms, which must happen on the window's own thread (under Mono a
-			// form hidden from this thread waits for it forever).
-			else                                                    Ana_Frm.Invoke(new MethodInvoker(Ana_Frm.Form_Gizle));
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                // Whether the cradle was found is decided only by "Bulundu" in the label text.
+                // Changing the wording of the found message changes this outcome.
+                if (Lbl_Port.Text.IndexOf("Bulundu") == -1) { Lbl_Port.Text = "Haberleşme yuvası bulunamadı"; Ana_Frm.Aciklama_Ekle("Haberleşme yuvası bulunamadı"); }
+                // Form_Gizle hides forms, which must happen on the window's own thread (under Mono
+                // a form hidden from another thread waits for it forever).
+                else                                                    Ana_Frm.Form_Gizle();
 
-            Btn_Iptal.Text  = "Tekrar Dene";
-            Lbl_Baslik.Text = "Otomatik Arama";
-            Bar.Visible     = false;
+                Btn_Iptal.Text  = "Tekrar Dene";
+                Lbl_Baslik.Text = "Otomatik Arama";
+                Bar.Visible     = false;
+            }));
 		}
         
 		#endregion
@@ -277,6 +283,10 @@ namespace EVMETO
 				try
 				{
 					Thr_Func_Arama.Abort();
+					// The scan may have stopped with the port open, which would make every later
+					// scan skip it.
+					Thr_Func_Arama.Join();
+					Port_Kapat();
 				
 					Btn_Iptal.Text	    = "Tekrar Dene";
                     Bar.Visible         = false;
@@ -463,7 +473,8 @@ namespace EVMETO
             // Failure is detected only by this exact returned text.
             if (ComFile.Port_Ac() == "Port Açılamadı")
             {
-                MessageBox.Show("Port Açılamadı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Called by the worker: the box is shown on the window's thread.
+                Invoke(new MethodInvoker(delegate { MessageBox.Show("Port Açılamadı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
                 return false;
             }
 
@@ -494,10 +505,14 @@ namespace EVMETO
             for (int i = 0; i < KayitListe.Liste_Olay.Count; i++) { TOMID tomid = new TOMID(KayitListe.Liste_Olay[i].NoktaID, "Olay"); Liste_TOMID.Add(tomid); }
 
             // The count is one more than the number of IDs because the bar starts at 1 and grows
-            // by one per ID. With 6 IDs the maximum is 7 and the value ends at 7.
-            Progres.Maximum = KayitListe.Liste_Gorevli.Count + KayitListe.Liste_Nokta.Count + KayitListe.Liste_Sofor.Count + KayitListe.Liste_Olay.Count + 1;
-            Progres.Value = 1;
-            Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() + " / 1";
+            // by one per ID. With 6 IDs the maximum is 7 and the value ends at 7. The controls
+            // belong to the window's thread, so they are changed there.
+            Invoke(new MethodInvoker(delegate
+            {
+                Progres.Maximum = KayitListe.Liste_Gorevli.Count + KayitListe.Liste_Nokta.Count + KayitListe.Liste_Sofor.Count + KayitListe.Liste_Olay.Count + 1;
+                Progres.Value = 1;
+                Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() + " / 1";
+            }));
 
             ComFile.Port_Ac();
             ComFile.Uyandir(2);
@@ -512,13 +527,19 @@ namespace EVMETO
                 // "taught" total reported at the end.
                 if (ComFile.ID_Ogret(Liste_TOMID[i].ButonID, i + 1)) Tekerrur++;
 
-                Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() + " / " + (i + 1).ToString();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(new MethodInvoker(delegate
+                {
+                    Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() + " / " + (i + 1).ToString();
+                    Progres.Value += 1;
+                    Progres.Refresh();
+                }));
             }
 
-            Progres.Value = 0;
-            Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() +" Adet Buton dan "+ Tekerrur.ToString() + " Adet Öğretildi";
+            Invoke(new MethodInvoker(delegate
+            {
+                Progres.Value = 0;
+                Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() +" Adet Buton dan "+ Tekerrur.ToString() + " Adet Öğretildi";
+            }));
             ComFile.Haberlesme_Var      = false;
         }
 
@@ -541,17 +562,17 @@ namespace EVMETO
 
         private void Btn_Ileri_Click(object sender, EventArgs e)
         {
-            // This form is hidden, not closed. ShowDialog blocks here until the next step closes.
+            // This form is hidden. ShowDialog blocks here until the next step closes, then it closes.
             this.Hide();
-            Sihirbaz_8_Frm Frm = new Sihirbaz_8_Frm();
-            Frm.ShowDialog();
+            using (Sihirbaz_8_Frm Frm = new Sihirbaz_8_Frm()) Frm.ShowDialog();
+            this.Close();
         }
 
         private void Btn_Geri_Click(object sender, EventArgs e)
         {
             this.Hide();
-            Sihirbaz_6_Frm Frm = new Sihirbaz_6_Frm();
-            Frm.ShowDialog();
+            using (Sihirbaz_6_Frm Frm = new Sihirbaz_6_Frm()) Frm.ShowDialog();
+            this.Close();
         }
 
         #endregion

@@ -116,7 +116,8 @@ namespace EVMETO
             Txt_Anahtarlik.Text = KayitListe.Liste_Gorevli[Bnd_Gorevli.Position].AnahtarlikID;
             Txt_Sicil.Text = KayitListe.Liste_Gorevli[Bnd_Gorevli.Position].Sicil;
             // Image.FromFile throws on an empty, missing or unreadable path; any failure shows the
-            // "Resim Seçin" placeholder instead.
+            // "Resim Seçin" placeholder instead. The previous picture is released afterwards.
+            Image Eski = Img_Guvenlik.Image;
             try
             {
                 Img_Guvenlik.Image = Image.FromFile(KayitListe.Liste_Gorevli[Bnd_Gorevli.Position].Resim);
@@ -127,6 +128,7 @@ namespace EVMETO
                 Img_Guvenlik.Image = null;
                 Lbl_Resim.Visible = true;  
             }      
+            if (Eski != null) Eski.Dispose();
         }
 
         #endregion
@@ -276,8 +278,9 @@ namespace EVMETO
             if (Btn_Iptal.Enabled == false)
                 return;
 
-            // Reloading the current record discards the unsaved text.
+            // Reloading the current record discards the unsaved text, and a photo picked for it.
             Bnd_Gorevli_CurrentChanged(sender, e);
+            Resim_Kaydet = false;
 
             Bilgi_Giris_Durum(false);
             Tus_Durum(false, false);
@@ -297,6 +300,10 @@ namespace EVMETO
 
         private void Img_Guvenlik_DoubleClick(object sender, EventArgs e)
         {
+            // Outside a new record the photo belongs to the current record, so there must be one.
+            if (Kayit_Tipi != 1 && Bnd_Gorevli.Position == -1)
+                return;
+
             if (OpenFile_Resim.ShowDialog() == DialogResult.OK)
             {
                 Img_Guvenlik.Image = Image.FromFile(OpenFile_Resim.FileName);
@@ -402,6 +409,9 @@ namespace EVMETO
 
         private void Menu_ResmiSil_Click(object sender, EventArgs e)
         {
+            if (Bnd_Gorevli.Position == -1)
+                return;
+
             DialogResult D = MessageBox.Show("Resmi silmek istediğinize emin misiniz?", "Resim Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (D == DialogResult.No)
                 return;

@@ -77,46 +77,52 @@ namespace EVMETO
 				}
 
 				VT.AccessBaglanti.Open();
-				VT.AccessCmd.CommandText = Sql;
-				VT.AccessCmd.Parameters.Clear();
-				if (!Rdb_TumGorevli.Checked)
+				try
 				{
-					VT.AccessCmd.Parameters.AddWithValue("@GUVENLIK", Cmb_Gorevli.Text);
-				}
-				VT.AccessDr = VT.AccessCmd.ExecuteReader();
-				while (VT.AccessDr.Read())
-				{
-					// Rows come ordered by ZAMAN then TIP, so an exact duplicate (same guard,
-					// location and time) is always next to its twin; only the previous row is
-					// compared. Eski_Zaman starts at DateTime.Now, so the first row never matches
-					// by accident.
-					if (VT.AccessDr.GetValue(2).ToString() != Txt_Gorevli || VT.AccessDr.GetValue(3).ToString() != Txt_Lokasyon || VT.AccessDr.GetDateTime(1) != Eski_Zaman)
+					VT.AccessCmd.CommandText = Sql;
+					VT.AccessCmd.Parameters.Clear();
+					if (!Rdb_TumGorevli.Checked)
 					{
-						// A row whose location column equals its guard column is a guard event,
-						// not a checkpoint visit. Only a type "1" row is reported, as a shift
-						// start.
-						if (VT.AccessDr.GetValue(2).ToString() == VT.AccessDr.GetValue(3).ToString())
+						VT.AccessCmd.Parameters.AddWithValue("@GUVENLIK", Cmb_Gorevli.Text);
+					}
+					VT.AccessDr = VT.AccessCmd.ExecuteReader();
+					while (VT.AccessDr.Read())
+					{
+						// Rows come ordered by ZAMAN then TIP, so an exact duplicate (same guard,
+						// location and time) is always next to its twin; only the previous row is
+						// compared. Eski_Zaman starts at DateTime.Now, so the first row never matches
+						// by accident.
+						if (VT.AccessDr.GetValue(2).ToString() != Txt_Gorevli || VT.AccessDr.GetValue(3).ToString() != Txt_Lokasyon || VT.AccessDr.GetDateTime(1) != Eski_Zaman)
 						{
-							//Eğer Lokasyon Görevli İse Ve Aynı Kayılı İse
-							if (VT.AccessDr.GetValue(4).ToString() == "1" && Sql2 != VT.AccessDr.GetValue(2).ToString())
+							// A row whose location column equals its guard column is a guard event,
+							// not a checkpoint visit. Only a type "1" row is reported, as a shift
+							// start.
+							if (VT.AccessDr.GetValue(2).ToString() == VT.AccessDr.GetValue(3).ToString())
 							{
-								KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), "Göreve Başlama Saati", VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString()));
-								Sql2 = VT.AccessDr.GetValue(2).ToString();
+								//Eğer Lokasyon Görevli İse Ve Aynı Kayılı İse
+								if (VT.AccessDr.GetValue(4).ToString() == "1" && Sql2 != VT.AccessDr.GetValue(2).ToString())
+								{
+									KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), "Göreve Başlama Saati", VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString()));
+									Sql2 = VT.AccessDr.GetValue(2).ToString();
+								}
 							}
+							else
+							{
+								// Eğer Lokasyonu Görevli Değilse
+								ClsBasitRaporListe GBasitRaporListe = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
+								KayitListe.Liste_BasitRapor.Add(GBasitRaporListe);
+							}
+							Txt_Gorevli = VT.AccessDr.GetValue(2).ToString();
+							Txt_Lokasyon = VT.AccessDr.GetValue(3).ToString();
+							Eski_Zaman = VT.AccessDr.GetDateTime(1);
 						}
-						else
-						{
-							// Eğer Lokasyonu Görevli Değilse
-							ClsBasitRaporListe GBasitRaporListe = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
-							KayitListe.Liste_BasitRapor.Add(GBasitRaporListe);
-						}
-						Txt_Gorevli = VT.AccessDr.GetValue(2).ToString();
-						Txt_Lokasyon = VT.AccessDr.GetValue(3).ToString();
-						Eski_Zaman = VT.AccessDr.GetDateTime(1);
 					}
 				}
-				VT.AccessBaglanti.Close();
-				VT.AccessCmd.Parameters.Clear();
+				finally
+				{
+					VT.AccessBaglanti.Close();
+					VT.AccessCmd.Parameters.Clear();
+				}
 			}
 			else
 			{
@@ -134,39 +140,45 @@ namespace EVMETO
 				}
 
 				VT.SQLBaglanti.Open();
-				VT.SQLCmd.CommandText = Sql;
-				VT.SQLCmd.Parameters.Clear();
-				if (!Rdb_TumGorevli.Checked)
+				try
 				{
-					VT.SQLCmd.Parameters.AddWithValue("@GUVENLIK", Cmb_Gorevli.Text);
-				}
-				VT.SQLDr = VT.SQLCmd.ExecuteReader();
-				while (VT.SQLDr.Read())
-				{
-					if (VT.SQLDr.GetValue(2).ToString() != Txt_Gorevli || VT.SQLDr.GetValue(3).ToString() != Txt_Lokasyon || VT.SQLDr.GetDateTime(1) != Eski_Zaman)
+					VT.SQLCmd.CommandText = Sql;
+					VT.SQLCmd.Parameters.Clear();
+					if (!Rdb_TumGorevli.Checked)
 					{
-						if (VT.SQLDr.GetValue(2).ToString() == VT.SQLDr.GetValue(3).ToString())
+						VT.SQLCmd.Parameters.AddWithValue("@GUVENLIK", Cmb_Gorevli.Text);
+					}
+					VT.SQLDr = VT.SQLCmd.ExecuteReader();
+					while (VT.SQLDr.Read())
+					{
+						if (VT.SQLDr.GetValue(2).ToString() != Txt_Gorevli || VT.SQLDr.GetValue(3).ToString() != Txt_Lokasyon || VT.SQLDr.GetDateTime(1) != Eski_Zaman)
 						{
-							//Eğer Lokasyon Görevli İse Ve Aynı Kayılı İse
-							if (VT.SQLDr.GetValue(4).ToString() == "1" && Sql3 != VT.SQLDr.GetValue(2).ToString())
+							if (VT.SQLDr.GetValue(2).ToString() == VT.SQLDr.GetValue(3).ToString())
 							{
-								KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), "Göreve Başlama Saati", VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString()));
-								Sql3 = VT.SQLDr.GetValue(2).ToString();
+								//Eğer Lokasyon Görevli İse Ve Aynı Kayılı İse
+								if (VT.SQLDr.GetValue(4).ToString() == "1" && Sql3 != VT.SQLDr.GetValue(2).ToString())
+								{
+									KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), "Göreve Başlama Saati", VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString()));
+									Sql3 = VT.SQLDr.GetValue(2).ToString();
+								}
 							}
+							else
+							{
+								// Eğer Lokasyonu Görevli Değilse
+								ClsBasitRaporListe GBasitRaporListe = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
+								KayitListe.Liste_BasitRapor.Add(GBasitRaporListe);
+							}
+							Txt_Gorevli = VT.SQLDr.GetValue(2).ToString();
+							Txt_Lokasyon = VT.SQLDr.GetValue(3).ToString();
+							Eski_Zaman = VT.SQLDr.GetDateTime(1);
 						}
-						else
-						{
-							// Eğer Lokasyonu Görevli Değilse
-							ClsBasitRaporListe GBasitRaporListe = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
-							KayitListe.Liste_BasitRapor.Add(GBasitRaporListe);
-						}
-						Txt_Gorevli = VT.SQLDr.GetValue(2).ToString();
-						Txt_Lokasyon = VT.SQLDr.GetValue(3).ToString();
-						Eski_Zaman = VT.SQLDr.GetDateTime(1);
 					}
 				}
-				VT.SQLBaglanti.Close();
-				VT.SQLCmd.Parameters.Clear();
+				finally
+				{
+					VT.SQLBaglanti.Close();
+					VT.SQLCmd.Parameters.Clear();
+				}
 			}
 			// The preview is opened only after the list is filled, because it reads
 			// KayitListe.Liste_BasitRapor.

@@ -249,26 +249,32 @@ namespace EVMETO
                     VT.AccessCmd.Parameters.AddWithValue("@NOKTA", this.Cmb_Nokta.Text);
                 }
                 // Connection, command and reader are shared members of VT; the connection is
-                // closed only if reading finishes without an exception.
+                // closed after reading, also when reading fails.
                 VT.AccessBaglanti.Open();
-                VT.AccessCmd.CommandText = sorgu;
-                VT.AccessDr = VT.AccessCmd.ExecuteReader();
-                while (VT.AccessDr.Read())
+                try
                 {
-                    // A row is kept when columns 2 or 3 or the time in column 1 differs from the
-                    // last kept row; only adjacent repeats are dropped, since rows are ordered by
-                    // ZAMAN.
-                    if (((VT.AccessDr.GetValue(2).ToString() != oncekiAlan2) || (VT.AccessDr.GetValue(3).ToString() != oncekiAlan3)) || (VT.AccessDr.GetDateTime(1) != oncekiZaman))
+                    VT.AccessCmd.CommandText = sorgu;
+                    VT.AccessDr = VT.AccessCmd.ExecuteReader();
+                    while (VT.AccessDr.Read())
                     {
-                        ClsBasitRaporListe item = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
-                        KayitListe.Liste_BasitRapor.Add(item);
-                        oncekiAlan2 = VT.AccessDr.GetValue(2).ToString();
-                        oncekiAlan3 = VT.AccessDr.GetValue(3).ToString();
-                        oncekiZaman = VT.AccessDr.GetDateTime(1);
+                        // A row is kept when columns 2 or 3 or the time in column 1 differs from the
+                        // last kept row; only adjacent repeats are dropped, since rows are ordered by
+                        // ZAMAN.
+                        if (((VT.AccessDr.GetValue(2).ToString() != oncekiAlan2) || (VT.AccessDr.GetValue(3).ToString() != oncekiAlan3)) || (VT.AccessDr.GetDateTime(1) != oncekiZaman))
+                        {
+                            ClsBasitRaporListe item = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
+                            KayitListe.Liste_BasitRapor.Add(item);
+                            oncekiAlan2 = VT.AccessDr.GetValue(2).ToString();
+                            oncekiAlan3 = VT.AccessDr.GetValue(3).ToString();
+                            oncekiZaman = VT.AccessDr.GetDateTime(1);
+                        }
                     }
                 }
-                VT.AccessBaglanti.Close();
-                VT.AccessCmd.Parameters.Clear();
+                finally
+                {
+                    VT.AccessBaglanti.Close();
+                    VT.AccessCmd.Parameters.Clear();
+                }
             }
             else
             {
@@ -287,23 +293,29 @@ namespace EVMETO
                     VT.SQLCmd.Parameters.AddWithValue("@NOKTA", this.Cmb_Nokta.Text);
                 }
                 VT.SQLBaglanti.Open();
-                VT.SQLCmd.CommandText = sorgu;
-                VT.SQLDr = VT.SQLCmd.ExecuteReader();
-                while (VT.SQLDr.Read())
+                try
                 {
-                    // Same consecutive-duplicate rule as the Access branch; both branches must
-                    // stay in step or reports will differ by backend.
-                    if (((VT.SQLDr.GetValue(2).ToString() != oncekiAlan2) || (VT.SQLDr.GetValue(3).ToString() != oncekiAlan3)) || (VT.SQLDr.GetDateTime(1) != oncekiZaman))
+                    VT.SQLCmd.CommandText = sorgu;
+                    VT.SQLDr = VT.SQLCmd.ExecuteReader();
+                    while (VT.SQLDr.Read())
                     {
-                        ClsBasitRaporListe item = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
-                        KayitListe.Liste_BasitRapor.Add(item);
-                        oncekiAlan2 = VT.SQLDr.GetValue(2).ToString();
-                        oncekiAlan3 = VT.SQLDr.GetValue(3).ToString();
-                        oncekiZaman = VT.SQLDr.GetDateTime(1);
+                        // Same consecutive-duplicate rule as the Access branch; both branches must
+                        // stay in step or reports will differ by backend.
+                        if (((VT.SQLDr.GetValue(2).ToString() != oncekiAlan2) || (VT.SQLDr.GetValue(3).ToString() != oncekiAlan3)) || (VT.SQLDr.GetDateTime(1) != oncekiZaman))
+                        {
+                            ClsBasitRaporListe item = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
+                            KayitListe.Liste_BasitRapor.Add(item);
+                            oncekiAlan2 = VT.SQLDr.GetValue(2).ToString();
+                            oncekiAlan3 = VT.SQLDr.GetValue(3).ToString();
+                            oncekiZaman = VT.SQLDr.GetDateTime(1);
+                        }
                     }
                 }
-                VT.SQLBaglanti.Close();
-                VT.SQLCmd.Parameters.Clear();
+                finally
+                {
+                    VT.SQLBaglanti.Close();
+                    VT.SQLCmd.Parameters.Clear();
+                }
             }
             // Opens the preview; 5 selects which report Onizleme_Ac shows.
             this.Ana_Frm.Onizleme_Ac(5);

@@ -44,25 +44,33 @@ namespace EVMETO
             // exception in between leaves it set.
             ComFile.Haberlesme_Var = true;
             ComFile.Versiyon_Oku();
-            Lbl_Tarih.Text = ComFile.Saat_Oku();
+            // The labels belong to the main window's thread, so they are set there.
+            string Tarih = ComFile.Saat_Oku();
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Tarih.Text = Tarih; }));
             // The 300 ms pauses space out the three requests sent over the serial port.
             Thread.Sleep(300);
             int KayitSayisi = ComFile.Kayit_Sayisi_Oku();
-            if (KayitSayisi == -1)
-                Lbl_Kayit_Sayisi.Text = "Okunamadı";
-            else
-                Lbl_Kayit_Sayisi.Text = KayitSayisi.ToString();
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                if (KayitSayisi == -1)
+                    Lbl_Kayit_Sayisi.Text = "Okunamadı";
+                else
+                    Lbl_Kayit_Sayisi.Text = KayitSayisi.ToString();
+            }));
             Thread.Sleep(300);
-            // Adds ".0" to whole version numbers, so 2 shows as "2.0" while 2.5 shows as "2.5".
-            if (ComFile.VersiyonNo * 10f % 10f == 0f)
-                Lbl_Kalem_Versiyon.Text = ComFile.VersiyonNo.ToString() + ".0";
-            else
-                Lbl_Kalem_Versiyon.Text = ComFile.VersiyonNo.ToString();
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                // Adds ".0" to whole version numbers, so 2 shows as "2.0" while 2.5 shows as "2.5".
+                if (ComFile.VersiyonNo * 10f % 10f == 0f)
+                    Lbl_Kalem_Versiyon.Text = ComFile.VersiyonNo.ToString() + ".0";
+                else
+                    Lbl_Kalem_Versiyon.Text = ComFile.VersiyonNo.ToString();
+            }));
             ComFile.Haberlesme_Var = false;
         }
 
         /// <summary>
-        /// Runs off the UI thread, and Func_Durum writes label text from here.
+        /// Runs off the UI thread; Func_Durum sets the labels through Invoke.
         /// </summary>
         private void ThrFuncHab()
         {

@@ -23,10 +23,6 @@ namespace EVMETO
             InitializeComponent();
 
             Ana_Frm = _AnaFrm;
-
-            // Turned off so the worker thread started by Btn_KayitAl_Click can set labels and the
-            // progress bar directly.
-            Control.CheckForIllegalCrossThreadCalls = false;
         }
 
         private Boolean Port_Ac()
@@ -35,8 +31,9 @@ namespace EVMETO
             // open port.
             if (ComFile.Port_Ac() == "Port Açılamadı")
             {
-                MessageBox.Show("Port Açılamadı", "Dikkat",
-                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Called by the worker: the box is shown on the main window's thread.
+                Ana_Frm.Invoke(new MethodInvoker(delegate { MessageBox.Show("Port Açılamadı", "Dikkat",
+                                MessageBoxButtons.OK, MessageBoxIcon.Error); }));
                 return false;
             }
             return true;
@@ -51,6 +48,8 @@ namespace EVMETO
 
         private void Btn_KayitAl_Click(object sender, EventArgs e)
         {
+            // A click during a download is ignored: the download owns the reader.
+            if (Thr_Func != null && Thr_Func.IsAlive) return;
             KayitListe.Liste_Doldur(1);
             KayitListe.Liste_Doldur(2);
             KayitListe.Liste_Doldur(3);
@@ -79,7 +78,8 @@ namespace EVMETO
 
             ComFile.Haberlesme_Var = true;
 
-            Lbl_Baslik.Text = "Kayıtlar Alınıyor";
+            // The worker changes the controls on the main window's thread.
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Baslik.Text = "Kayıtlar Alınıyor"; }));
 
             str_Kart_No = "Güvenlik Belirsiz";
 
@@ -89,16 +89,20 @@ namespace EVMETO
             int toplamkayit = ComFile.Kayit_Sayisi_Oku();
             if (toplamkayit == -1)
             {
-                Lbl_Baslik.Text = "Kayıt Sayısı Okunamadı";
+                Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Baslik.Text = "Kayıt Sayısı Okunamadı"; }));
+                ComFile.Haberlesme_Var = false;
                 return;
             }
 
             // With zero records the loop is skipped, and the erase prompt still follows.
-            Progres.Maximum = toplamkayit;
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Progres.Maximum = toplamkayit; }));
             for (int i = 1; i <= toplamkayit; i++)
             {
-                Lbl_Sayi.Text = i + " / " + toplamkayit;
-                Refresh();
+                Ana_Frm.Invoke(new MethodInvoker(delegate
+                {
+                    Lbl_Sayi.Text = i + " / " + toplamkayit;
+                    Refresh();
+                }));
                 Thread.Sleep(20);
 
                 string str_Result = "";
@@ -124,10 +128,13 @@ namespace EVMETO
                         Thread.Sleep(150);
                         hatasay = 0;
                         Ana_Frm.Aciklama_Ekle("Haberleşme Hatası - Tekrar Deneyin");
-                        Progres.Value = 0;
-                        Lbl_Sayi.Text = toplamkayit + " kayıttan " + say + " adet kayıt aktarıldı";
+                        Ana_Frm.Invoke(new MethodInvoker(delegate
+                        {
+                            Progres.Value = 0;
+                            Lbl_Sayi.Text = toplamkayit + " kayıttan " + say + " adet kayıt aktarıldı";
+                        }));
                         Ana_Frm.Aciklama_Ekle(toplamkayit + " kayıttan " + say + " adet kayıt aktarıldı");
-                        Lbl_Baslik.Text = "Kayıt Al";
+                        Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Baslik.Text = "Kayıt Al"; }));
                         ComFile.Haberlesme_Var = false;
                         return;
                     }
@@ -185,37 +192,53 @@ namespace EVMETO
 
                 if (ilk_Deneme)
                     hatasay = 0;
-                Progres.Value += 1;
+                Ana_Frm.Invoke(new MethodInvoker(delegate { Progres.Value += 1; }));
             }
-            Progres.Value = 0;
-            Lbl_Sayi.Text = toplamkayit + " kayıttan " + say + " adet kayıt aktarıldı";
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                Progres.Value = 0;
+                Lbl_Sayi.Text = toplamkayit + " kayıttan " + say + " adet kayıt aktarıldı";
+            }));
             Ana_Frm.Aciklama_Ekle(toplamkayit + " kayıttan " + say + " adet kayıt aktarıldı");
-            Lbl_Baslik.Text = "Kayıt Al";
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Baslik.Text = "Kayıt Al"; }));
 
             ComFile.Haberlesme_Var = false;
 
-            // The hidden TopMost owner keeps the prompt from the worker thread above other
-            // windows.
-            Form frmTop = new Form();
-            frmTop.TopMost = true;
-            DialogResult result = MessageBox.Show(frmTop, "Kalem Üzerindeki Kayıtları Silmek İster misiniz?", "Kayıt Sil",
-                MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            // The prompts are shown on the main window's thread; the hidden TopMost owner keeps
+            // each one above other windows and is released after it.
+            DialogResult result = (DialogResult)Ana_Frm.Invoke(new Func<DialogResult>(delegate
+            {
+                Form frmTop = new Form();
+                frmTop.TopMost = true;
+                DialogResult Cevap = MessageBox.Show(frmTop, "Kalem Üzerindeki Kayıtları Silmek İster misiniz?", "Kayıt Sil",
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                frmTop.Dispose();
+                return Cevap;
+            }));
             // Answering No also skips setting the reader's clock.
             if (result == DialogResult.No) return;
 
             if (ComFile.Kayitlari_Sil())
             {
-                Form frmTop2 = new Form();
-                frmTop2.TopMost = true;
-                MessageBox.Show(frmTop2, "Tüm Kayıtları Silindi", "Dikkat",
-                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Ana_Frm.Invoke(new MethodInvoker(delegate
+                {
+                    Form frmTop2 = new Form();
+                    frmTop2.TopMost = true;
+                    MessageBox.Show(frmTop2, "Tüm Kayıtları Silindi", "Dikkat",
+                        MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    frmTop2.Dispose();
+                }));
             }
             else
             {
-                Form frmTop3 = new Form();
-                frmTop3.TopMost = true;
-                MessageBox.Show(frmTop3, "Kayıtlar Silinemedi", "Dikkat",
-                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Ana_Frm.Invoke(new MethodInvoker(delegate
+                {
+                    Form frmTop3 = new Form();
+                    frmTop3.TopMost = true;
+                    MessageBox.Show(frmTop3, "Kayıtlar Silinemedi", "Dikkat",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    frmTop3.Dispose();
+                }));
             }
             Func_SaatYaz();
         }

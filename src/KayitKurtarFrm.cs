@@ -38,8 +38,9 @@ namespace EVMETO
             try
             {
                 // Parsing as Int16 rejects empty, too-large or pasted non-numeric text that the
-                // key filter cannot stop. The limit is 32767.
-                Convert.ToInt16(Txt_Sayi.Text);
+                // key filter cannot stop, and a pasted negative number is refused as well. The
+                // limit is 32767.
+                if (Convert.ToInt16(Txt_Sayi.Text) < 0) throw new OverflowException();
             }
             catch
             {

@@ -76,97 +76,139 @@ namespace EVMETO
                     // duplicates from earlier calls.
                     Liste_Gorevli.Clear();
                     BaglantiSql.Open();
-                    DrSql = Cmd_ListeleSql.ExecuteReader();
-                    while (DrSql.Read())
+                    try
                     {
-                        // Columns are read by position from SELECT *, so the table's column order
-                        // must match the constructor's parameter order. Column 0 must be an
-                        // integer. The other columns go through ToString, so a DBNull becomes an
-                        // empty string.
-                        ClsGuvenlik clsG = new ClsGuvenlik(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetValue(3).ToString(), DrSql.GetValue(4).ToString(), DrSql.GetValue(5).ToString(), DrSql.GetValue(6).ToString());
-                        Liste_Gorevli.Add(clsG);
+                        DrSql = Cmd_ListeleSql.ExecuteReader();
+                        while (DrSql.Read())
+                        {
+                            // Columns are read by position from SELECT *, so the table's column order
+                            // must match the constructor's parameter order. Column 0 must be an
+                            // integer. The other columns go through ToString, so a DBNull becomes an
+                            // empty string.
+                            ClsGuvenlik clsG = new ClsGuvenlik(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetValue(3).ToString(), DrSql.GetValue(4).ToString(), DrSql.GetValue(5).ToString(), DrSql.GetValue(6).ToString());
+                            Liste_Gorevli.Add(clsG);
+                        }
                     }
-                    BaglantiSql.Close();
+                    finally
+                    {
+                        BaglantiSql.Close();
+                    }
                 }
                 else if (Durum == 2)
                 {
                     Cmd_ListeleSql.CommandText = "SELECT * FROM NOKTA";
                     Liste_Nokta.Clear();
                     BaglantiSql.Open();
-                    DrSql = Cmd_ListeleSql.ExecuteReader();
-                    while (DrSql.Read())
+                    try
                     {
-                        ClsNokta clsG = new ClsNokta(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetValue(3).ToString());
-                        Liste_Nokta.Add(clsG);
+                        DrSql = Cmd_ListeleSql.ExecuteReader();
+                        while (DrSql.Read())
+                        {
+                            ClsNokta clsG = new ClsNokta(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetValue(3).ToString());
+                            Liste_Nokta.Add(clsG);
+                        }
                     }
-                    BaglantiSql.Close();
+                    finally
+                    {
+                        BaglantiSql.Close();
+                    }
                 }
                 else if (Durum == 3)
                 {
                     Cmd_ListeleSql.CommandText = "SELECT * FROM SOFOR";
                     Liste_Sofor.Clear();
                     BaglantiSql.Open();
-                    DrSql = Cmd_ListeleSql.ExecuteReader();
-                    while (DrSql.Read())
+                    try
                     {
-                        ClsSofor clsG = new ClsSofor(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetValue(3).ToString(), DrSql.GetValue(4).ToString(), DrSql.GetValue(5).ToString(), DrSql.GetValue(6).ToString(), DrSql.GetValue(7).ToString());
-                        Liste_Sofor.Add(clsG);
+                        DrSql = Cmd_ListeleSql.ExecuteReader();
+                        while (DrSql.Read())
+                        {
+                            ClsSofor clsG = new ClsSofor(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetValue(3).ToString(), DrSql.GetValue(4).ToString(), DrSql.GetValue(5).ToString(), DrSql.GetValue(6).ToString(), DrSql.GetValue(7).ToString());
+                            Liste_Sofor.Add(clsG);
+                        }
                     }
-                    BaglantiSql.Close();
+                    finally
+                    {
+                        BaglantiSql.Close();
+                    }
                 }
                 else if (Durum == 4)
                 {
                     Cmd_ListeleSql.CommandText = "SELECT * FROM OLAYBUTON";
                     Liste_Olay.Clear();
                     BaglantiSql.Open();
-                    DrSql = Cmd_ListeleSql.ExecuteReader();
-                    while (DrSql.Read())
+                    try
                     {
-                        ClsOlay clsG = new ClsOlay(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString());
-                        Liste_Olay.Add(clsG);
+                        DrSql = Cmd_ListeleSql.ExecuteReader();
+                        while (DrSql.Read())
+                        {
+                            ClsOlay clsG = new ClsOlay(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString());
+                            Liste_Olay.Add(clsG);
+                        }
                     }
-                    BaglantiSql.Close();
+                    finally
+                    {
+                        BaglantiSql.Close();
+                    }
                 }
                 else if (Durum == 6)
                 {
                     Cmd_ListeleSql.CommandText = "SELECT * FROM TUR";
                     Liste_Tur.Clear();
                     BaglantiSql.Open();
-                    DrSql = Cmd_ListeleSql.ExecuteReader();
-                    while (DrSql.Read())
+                    try
                     {
-                        ClsTur clsG = new ClsTur(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetValue(3).ToString());
-                        Liste_Tur.Add(clsG);
+                        DrSql = Cmd_ListeleSql.ExecuteReader();
+                        while (DrSql.Read())
+                        {
+                            ClsTur clsG = new ClsTur(DrSql.GetInt32(0), DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetValue(3).ToString());
+                            Liste_Tur.Add(clsG);
+                        }
                     }
-                    BaglantiSql.Close();
+                    finally
+                    {
+                        BaglantiSql.Close();
+                    }
                 }
                 else if (Durum == 7)
                 {
                     Cmd_ListeleSql.CommandText = "SELECT * FROM TURNOKTA";
                     Liste_TurNokta.Clear();
                     BaglantiSql.Open();
-                    DrSql = Cmd_ListeleSql.ExecuteReader();
-                    while (DrSql.Read())
+                    try
                     {
-                        // All three TURNOKTA columns are read as Int32, so a null or non-integer
-                        // value throws.
-                        ClsTurNokta clsG = new ClsTurNokta(DrSql.GetInt32(0), DrSql.GetInt32(1), DrSql.GetInt32(2));
-                        Liste_TurNokta.Add(clsG);
+                        DrSql = Cmd_ListeleSql.ExecuteReader();
+                        while (DrSql.Read())
+                        {
+                            // All three TURNOKTA columns are read as Int32, so a null or non-integer
+                            // value throws.
+                            ClsTurNokta clsG = new ClsTurNokta(DrSql.GetInt32(0), DrSql.GetInt32(1), DrSql.GetInt32(2));
+                            Liste_TurNokta.Add(clsG);
+                        }
                     }
-                    BaglantiSql.Close();
+                    finally
+                    {
+                        BaglantiSql.Close();
+                    }
                 }
                 else if (Durum == 8)
                 {
                     Cmd_ListeleSql.CommandText = "SELECT * FROM TURSAAT";
                     Liste_TurSaat.Clear();
                     BaglantiSql.Open();
-                    DrSql = Cmd_ListeleSql.ExecuteReader();
-                    while (DrSql.Read())
+                    try
                     {
-                        ClsTurSaat clsG = new ClsTurSaat(DrSql.GetInt32(0), DrSql.GetInt32(1), DrSql.GetValue(2).ToString());
-                        Liste_TurSaat.Add(clsG);
+                        DrSql = Cmd_ListeleSql.ExecuteReader();
+                        while (DrSql.Read())
+                        {
+                            ClsTurSaat clsG = new ClsTurSaat(DrSql.GetInt32(0), DrSql.GetInt32(1), DrSql.GetValue(2).ToString());
+                            Liste_TurSaat.Add(clsG);
+                        }
                     }
-                    BaglantiSql.Close();
+                    finally
+                    {
+                        BaglantiSql.Close();
+                    }
                 }
                 #endregion
             }
@@ -192,91 +234,133 @@ namespace EVMETO
                     Cmd_ListeleAc.CommandText = "SELECT * FROM GUVENLIK";
                     Liste_Gorevli.Clear();
                     BaglantiAc.Open();
-                    DrAc = Cmd_ListeleAc.ExecuteReader();
-                    while (DrAc.Read())
+                    try
                     {
-                        ClsGuvenlik clsG = new ClsGuvenlik(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetValue(3).ToString(), DrAc.GetValue(4).ToString(), DrAc.GetValue(5).ToString(), DrAc.GetValue(6).ToString());
-                        Liste_Gorevli.Add(clsG);
+                        DrAc = Cmd_ListeleAc.ExecuteReader();
+                        while (DrAc.Read())
+                        {
+                            ClsGuvenlik clsG = new ClsGuvenlik(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetValue(3).ToString(), DrAc.GetValue(4).ToString(), DrAc.GetValue(5).ToString(), DrAc.GetValue(6).ToString());
+                            Liste_Gorevli.Add(clsG);
+                        }
                     }
-                    BaglantiAc.Close();
+                    finally
+                    {
+                        BaglantiAc.Close();
+                    }
                 }
                 else if (Durum == 2)
                 {
                     Cmd_ListeleAc.CommandText = "SELECT * FROM NOKTA";
                     Liste_Nokta.Clear();
                     BaglantiAc.Open();
-                    DrAc = Cmd_ListeleAc.ExecuteReader();
-                    while (DrAc.Read())
+                    try
                     {
-                        ClsNokta clsG = new ClsNokta(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetValue(3).ToString());
-                        Liste_Nokta.Add(clsG);
+                        DrAc = Cmd_ListeleAc.ExecuteReader();
+                        while (DrAc.Read())
+                        {
+                            ClsNokta clsG = new ClsNokta(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetValue(3).ToString());
+                            Liste_Nokta.Add(clsG);
+                        }
                     }
-                    BaglantiAc.Close();
+                    finally
+                    {
+                        BaglantiAc.Close();
+                    }
                 }
                 else if (Durum == 3)
                 {
                     Cmd_ListeleAc.CommandText = "SELECT * FROM SOFOR";
                     Liste_Sofor.Clear();
                     BaglantiAc.Open();
-                    DrAc = Cmd_ListeleAc.ExecuteReader();
-                    while (DrAc.Read())
+                    try
                     {
-                        ClsSofor clsG = new ClsSofor(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetValue(3).ToString(), DrAc.GetValue(4).ToString(), DrAc.GetValue(5).ToString(), DrAc.GetValue(6).ToString(), DrAc.GetValue(7).ToString());
-                        Liste_Sofor.Add(clsG);
+                        DrAc = Cmd_ListeleAc.ExecuteReader();
+                        while (DrAc.Read())
+                        {
+                            ClsSofor clsG = new ClsSofor(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetValue(3).ToString(), DrAc.GetValue(4).ToString(), DrAc.GetValue(5).ToString(), DrAc.GetValue(6).ToString(), DrAc.GetValue(7).ToString());
+                            Liste_Sofor.Add(clsG);
+                        }
                     }
-                    BaglantiAc.Close();
+                    finally
+                    {
+                        BaglantiAc.Close();
+                    }
                 }
                 else if (Durum == 4)
                 {
                     Cmd_ListeleAc.CommandText = "SELECT * FROM OLAYBUTON";
                     Liste_Olay.Clear();
                     BaglantiAc.Open();
-                    DrAc = Cmd_ListeleAc.ExecuteReader();
-                    while (DrAc.Read())
+                    try
                     {
-                        ClsOlay clsG = new ClsOlay(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString());
-                        Liste_Olay.Add(clsG);
+                        DrAc = Cmd_ListeleAc.ExecuteReader();
+                        while (DrAc.Read())
+                        {
+                            ClsOlay clsG = new ClsOlay(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString());
+                            Liste_Olay.Add(clsG);
+                        }
                     }
-                    BaglantiAc.Close();
+                    finally
+                    {
+                        BaglantiAc.Close();
+                    }
                 }
                 else if (Durum == 6)
                 {
                     Cmd_ListeleAc.CommandText = "SELECT * FROM TUR";
                     Liste_Tur.Clear();
                     BaglantiAc.Open();
-                    DrAc = Cmd_ListeleAc.ExecuteReader();
-                    while (DrAc.Read())
+                    try
                     {
-                        ClsTur clsG = new ClsTur(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetValue(3).ToString());
-                        Liste_Tur.Add(clsG);
+                        DrAc = Cmd_ListeleAc.ExecuteReader();
+                        while (DrAc.Read())
+                        {
+                            ClsTur clsG = new ClsTur(DrAc.GetInt32(0), DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetValue(3).ToString());
+                            Liste_Tur.Add(clsG);
+                        }
                     }
-                    BaglantiAc.Close();
+                    finally
+                    {
+                        BaglantiAc.Close();
+                    }
                 }
                 else if (Durum == 7)
                 {
                     Cmd_ListeleAc.CommandText = "SELECT * FROM TURNOKTA";
                     Liste_TurNokta.Clear();
                     BaglantiAc.Open();
-                    DrAc = Cmd_ListeleAc.ExecuteReader();
-                    while (DrAc.Read())
+                    try
                     {
-                        ClsTurNokta clsG = new ClsTurNokta(DrAc.GetInt32(0), DrAc.GetInt32(1), DrAc.GetInt32(2));
-                        Liste_TurNokta.Add(clsG);
+                        DrAc = Cmd_ListeleAc.ExecuteReader();
+                        while (DrAc.Read())
+                        {
+                            ClsTurNokta clsG = new ClsTurNokta(DrAc.GetInt32(0), DrAc.GetInt32(1), DrAc.GetInt32(2));
+                            Liste_TurNokta.Add(clsG);
+                        }
                     }
-                    BaglantiAc.Close();
+                    finally
+                    {
+                        BaglantiAc.Close();
+                    }
                 }
                 else if (Durum == 8)
                 {
                     Cmd_ListeleAc.CommandText = "SELECT * FROM TURSAAT";
                     Liste_TurSaat.Clear();
                     BaglantiAc.Open();
-                    DrAc = Cmd_ListeleAc.ExecuteReader();
-                    while (DrAc.Read())
+                    try
                     {
-                        ClsTurSaat clsG = new ClsTurSaat(DrAc.GetInt32(0), DrAc.GetInt32(1), DrAc.GetValue(2).ToString());
-                        Liste_TurSaat.Add(clsG);
+                        DrAc = Cmd_ListeleAc.ExecuteReader();
+                        while (DrAc.Read())
+                        {
+                            ClsTurSaat clsG = new ClsTurSaat(DrAc.GetInt32(0), DrAc.GetInt32(1), DrAc.GetValue(2).ToString());
+                            Liste_TurSaat.Add(clsG);
+                        }
                     }
-                    BaglantiAc.Close();
+                    finally
+                    {
+                        BaglantiAc.Close();
+                    }
                 }
                 #endregion
             }
@@ -366,16 +450,22 @@ namespace EVMETO
                 // Unlike the other loaders, this method has no probe, so a connection failure
                 // reaches the caller as an exception.
                 BaglantiSql.Open();
-                Cmd_ListeleSql.CommandText = "SELECT COUNT(NOKTA), SUBSTRING(CONVERT(VARCHAR(10),ZAMAN,108),1,2), NOKTA FROM KAYITLAR WHERE TIP=5 GROUP BY SUBSTRING(CONVERT(VARCHAR(10),ZAMAN,108),1,2), NOKTA";
-                DrSql = Cmd_ListeleSql.ExecuteReader();
-                while (DrSql.Read())
+                try
                 {
-                    // The constructor takes hour, point, then count, while the query returns count
-                    // first, so the reader indexes are used as 1, 2, 0.
-                    ClsGuvensizSaatler clsG = new ClsGuvensizSaatler(DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetInt32(0));
-                    Liste_GuvensizSaatler.Add(clsG);
+                    Cmd_ListeleSql.CommandText = "SELECT COUNT(NOKTA), SUBSTRING(CONVERT(VARCHAR(10),ZAMAN,108),1,2), NOKTA FROM KAYITLAR WHERE TIP=5 GROUP BY SUBSTRING(CONVERT(VARCHAR(10),ZAMAN,108),1,2), NOKTA";
+                    DrSql = Cmd_ListeleSql.ExecuteReader();
+                    while (DrSql.Read())
+                    {
+                        // The constructor takes hour, point, then count, while the query returns count
+                        // first, so the reader indexes are used as 1, 2, 0.
+                        ClsGuvensizSaatler clsG = new ClsGuvensizSaatler(DrSql.GetValue(1).ToString(), DrSql.GetValue(2).ToString(), DrSql.GetInt32(0));
+                        Liste_GuvensizSaatler.Add(clsG);
+                    }
                 }
-                BaglantiSql.Close();
+                finally
+                {
+                    BaglantiSql.Close();
+                }
                 #endregion
             }
             else
@@ -385,14 +475,21 @@ namespace EVMETO
                 Cmd_ListeleAc = new OleDbCommand("SELECT * FROM GUVENLIK", BaglantiAc);
 
                 BaglantiAc.Open();
-                Cmd_ListeleAc.CommandText = "SELECT COUNT(NOKTA), SUBSTRING(CONVERT(VARCHAR(10),ZAMAN,108),1,2), NOKTA FROM KAYITLAR WHERE TIP=5 GROUP BY SUBSTRING(CONVERT(VARCHAR(10),ZAMAN,108),1,2), NOKTA";
-                DrAc = Cmd_ListeleAc.ExecuteReader();
-                while (DrAc.Read())
+                try
                 {
-                    ClsGuvensizSaatler clsG = new ClsGuvensizSaatler(DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetInt32(0));
-                    Liste_GuvensizSaatler.Add(clsG);
+                    // Access has no CONVERT or SUBSTRING: Format gives the same two-digit hour.
+                    Cmd_ListeleAc.CommandText = "SELECT COUNT(NOKTA), FORMAT(ZAMAN,'hh'), NOKTA FROM KAYITLAR WHERE TIP=5 GROUP BY FORMAT(ZAMAN,'hh'), NOKTA";
+                    DrAc = Cmd_ListeleAc.ExecuteReader();
+                    while (DrAc.Read())
+                    {
+                        ClsGuvensizSaatler clsG = new ClsGuvensizSaatler(DrAc.GetValue(1).ToString(), DrAc.GetValue(2).ToString(), DrAc.GetInt32(0));
+                        Liste_GuvensizSaatler.Add(clsG);
+                    }
                 }
-                BaglantiAc.Close();
+                finally
+                {
+                    BaglantiAc.Close();
+                }
                 #endregion
             }
         }
@@ -441,12 +538,18 @@ namespace EVMETO
                 Cmd_ListeleSql = new SqlCommand("SELECT DISTINCT(BOLGE) FROM NOKTA", BaglantiSql);
                 List_Bolge.Clear();
                 BaglantiSql.Open();
-                DrSql = Cmd_ListeleSql.ExecuteReader();
-                while (DrSql.Read())
+                try
                 {
-                    List_Bolge.Add(DrSql.GetValue(0).ToString());
+                    DrSql = Cmd_ListeleSql.ExecuteReader();
+                    while (DrSql.Read())
+                    {
+                        List_Bolge.Add(DrSql.GetValue(0).ToString());
+                    }
                 }
-                BaglantiSql.Close();
+                finally
+                {
+                    BaglantiSql.Close();
+                }
                 #endregion
             }
             else
@@ -467,12 +570,18 @@ namespace EVMETO
                 Cmd_ListeleAc = new OleDbCommand("SELECT DISTINCT(BOLGE) FROM NOKTA", BaglantiAc);
                 List_Bolge.Clear();
                 BaglantiAc.Open();
-                DrAc = Cmd_ListeleAc.ExecuteReader();
-                while (DrAc.Read())
+                try
                 {
-                    List_Bolge.Add(DrAc.GetValue(0).ToString());
+                    DrAc = Cmd_ListeleAc.ExecuteReader();
+                    while (DrAc.Read())
+                    {
+                        List_Bolge.Add(DrAc.GetValue(0).ToString());
+                    }
                 }
-                BaglantiAc.Close();
+                finally
+                {
+                    BaglantiAc.Close();
+                }
                 #endregion
             }
         }

@@ -14,9 +14,6 @@ namespace EVMETO
         {
             InitializeComponent();
             Ana_Frm = _AnaFrm;
-            // The background loop writes labels directly, so cross-thread checks are turned off
-            // here instead of marshalling to the UI thread.
-            Control.CheckForIllegalCrossThreadCalls = false;
             // The loop never exits; it polls the Hab flags every 200 ms for the life of the
             // process.
             Thr_Hab = new Thread(ThrFuncHab);
@@ -53,29 +50,37 @@ namespace EVMETO
         {
             ComFile.Haberlesme_Var = true;
             int Kayit_Sayisi = ComFile.Kayit_Sayisi_Oku();
-            if (Kayit_Sayisi == -1)
+            // The background loop sets the labels on the main window's thread.
+            Ana_Frm.Invoke(new MethodInvoker(delegate
             {
-                Lbl_KayitSayisi.Text = "Kayıt Sayısı Okunamadı";
-            }
-            else
-            {
-                Lbl_KayitSayisi.Text = "Toplam Kayıt Sayısı : " + Kayit_Sayisi;
-            }
-            Ana_Frm.Aciklama_Ekle(Lbl_KayitSayisi.Text);
+                if (Kayit_Sayisi == -1)
+                {
+                    Lbl_KayitSayisi.Text = "Kayıt Sayısı Okunamadı";
+                }
+                else
+                {
+                    Lbl_KayitSayisi.Text = "Toplam Kayıt Sayısı : " + Kayit_Sayisi;
+                }
+                Ana_Frm.Aciklama_Ekle(Lbl_KayitSayisi.Text);
+            }));
             ComFile.Haberlesme_Var = false;
         }
 
         private void Func_KayitSifirla()
         {
             ComFile.Haberlesme_Var = true;
-            Lbl_Aciklama.Text = "";
-            if (ComFile.Kayitlari_Sil())
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = ""; }));
+            bool Silindi = ComFile.Kayitlari_Sil();
+            Ana_Frm.Invoke(new MethodInvoker(delegate
             {
-                Lbl_Aciklama.Text = "Tüm Kayıtlar Silindi";
-            }
-            else
-                Lbl_Aciklama.Text = "Kayıtlar Silinemedi";
-            Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
+                if (Silindi)
+                {
+                    Lbl_Aciklama.Text = "Tüm Kayıtlar Silindi";
+                }
+                else
+                    Lbl_Aciklama.Text = "Kayıtlar Silinemedi";
+                Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
+            }));
             // Setting Hab[0] makes the loop re-read the count after a delete, so the label shows
             // the count left on the device.
             Hab[0] = true;

@@ -96,67 +96,79 @@ namespace EVMETO
             {
                 if (Rdb_TumOlay.Checked)
                     SQLCumle = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #" +
-                               Dt_BasTarih.Value.AddDays(-1).ToString("yyyy-MM-dd 23:59:59") + "# AND #" +
-                               Dt_BitTarih.Value.AddDays(+1).ToString("yyyy-MM-dd 00:00:00") +
+                               Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00") + "# AND #" +
+                               Dt_BitTarih.Value.ToString("yyyy-MM-dd 23:59:59") +
                                "# AND TIP=5 ORDER BY ZAMAN";
                 else
                     SQLCumle = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #" +
-                               Dt_BasTarih.Value.AddDays(-1).ToString("yyyy-MM-dd 23:59:59") + "# AND #" +
-                               Dt_BitTarih.Value.AddDays(+1).ToString("yyyy-MM-dd 00:00:00") +
+                               Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00") + "# AND #" +
+                               Dt_BitTarih.Value.ToString("yyyy-MM-dd 23:59:59") +
                                "# and NOKTA=? AND TIP=5 ORDER BY ZAMAN";
 
                 VT.AccessBaglanti.Open();
-                VT.AccessCmd.CommandText = SQLCumle;
-                VT.AccessCmd.Parameters.Clear();
-                if (!Rdb_TumOlay.Checked)
-                    VT.AccessCmd.Parameters.AddWithValue("@NOKTA", Cmb_Olay.Text);
-                VT.AccessDr = VT.AccessCmd.ExecuteReader();
-                while (VT.AccessDr.Read())
+                try
                 {
-                    // Drops a row when guard, point and time all match the row just before it.
-                    // Because of ORDER BY ZAMAN, only adjacent duplicates are removed.
-                    if ((VT.AccessDr.GetValue(2).ToString() != Guvenlik) || (VT.AccessDr.GetValue(3).ToString() != Nokta) || (VT.AccessDr.GetDateTime(1) != Zaman))
+                    VT.AccessCmd.CommandText = SQLCumle;
+                    VT.AccessCmd.Parameters.Clear();
+                    if (!Rdb_TumOlay.Checked)
+                        VT.AccessCmd.Parameters.AddWithValue("@NOKTA", Cmb_Olay.Text);
+                    VT.AccessDr = VT.AccessCmd.ExecuteReader();
+                    while (VT.AccessDr.Read())
                     {
-                        ClsBasitRaporListe NesneRapor = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
-                        KayitListe.Liste_BasitRapor.Add(NesneRapor);
-                        Guvenlik = VT.AccessDr.GetValue(2).ToString();
-                        Nokta = VT.AccessDr.GetValue(3).ToString();
-                        Zaman = VT.AccessDr.GetDateTime(1);
+                        // Drops a row when guard, point and time all match the row just before it.
+                        // Because of ORDER BY ZAMAN, only adjacent duplicates are removed.
+                        if ((VT.AccessDr.GetValue(2).ToString() != Guvenlik) || (VT.AccessDr.GetValue(3).ToString() != Nokta) || (VT.AccessDr.GetDateTime(1) != Zaman))
+                        {
+                            ClsBasitRaporListe NesneRapor = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
+                            KayitListe.Liste_BasitRapor.Add(NesneRapor);
+                            Guvenlik = VT.AccessDr.GetValue(2).ToString();
+                            Nokta = VT.AccessDr.GetValue(3).ToString();
+                            Zaman = VT.AccessDr.GetDateTime(1);
+                        }
                     }
                 }
-                VT.AccessBaglanti.Close();
+                finally
+                {
+                    VT.AccessBaglanti.Close();
+                }
             }
             else
             {
                 if (Rdb_TumOlay.Checked)
                     SQLCumle = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '" +
-                               Dt_BasTarih.Value.AddDays(-1).ToString("yyyy-MM-dd 23:59:59") + "' AND '" +
-                               Dt_BitTarih.Value.AddDays(+1).ToString("yyyy-MM-dd 00:00:00") +
+                               Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00") + "' AND '" +
+                               Dt_BitTarih.Value.ToString("yyyy-MM-dd 23:59:59") +
                                "' AND TIP=5 ORDER BY ZAMAN";
                 else
                     SQLCumle = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '" +
-                               Dt_BasTarih.Value.AddDays(-1).ToString("yyyy-MM-dd 23:59:59") + "' AND '" +
-                               Dt_BitTarih.Value.AddDays(+1).ToString("yyyy-MM-dd 00:00:00") +
+                               Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00") + "' AND '" +
+                               Dt_BitTarih.Value.ToString("yyyy-MM-dd 23:59:59") +
                                "' and NOKTA=@NOKTA AND TIP=5 ORDER BY ZAMAN";
 
                 VT.SQLBaglanti.Open();
-                VT.SQLCmd.CommandText = SQLCumle;
-                VT.SQLCmd.Parameters.Clear();
-                if (!Rdb_TumOlay.Checked)
-                    VT.SQLCmd.Parameters.AddWithValue("@NOKTA", Cmb_Olay.Text);
-                VT.SQLDr = VT.SQLCmd.ExecuteReader();
-                while (VT.SQLDr.Read())
+                try
                 {
-                    if ((VT.SQLDr.GetValue(2).ToString() != Guvenlik) || (VT.SQLDr.GetValue(3).ToString() != Nokta) || (VT.SQLDr.GetDateTime(1) != Zaman))
+                    VT.SQLCmd.CommandText = SQLCumle;
+                    VT.SQLCmd.Parameters.Clear();
+                    if (!Rdb_TumOlay.Checked)
+                        VT.SQLCmd.Parameters.AddWithValue("@NOKTA", Cmb_Olay.Text);
+                    VT.SQLDr = VT.SQLCmd.ExecuteReader();
+                    while (VT.SQLDr.Read())
                     {
-                        ClsBasitRaporListe NesneRapor = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
-                        KayitListe.Liste_BasitRapor.Add(NesneRapor);
-                        Guvenlik = VT.SQLDr.GetValue(2).ToString();
-                        Nokta = VT.SQLDr.GetValue(3).ToString();
-                        Zaman = VT.SQLDr.GetDateTime(1);
+                        if ((VT.SQLDr.GetValue(2).ToString() != Guvenlik) || (VT.SQLDr.GetValue(3).ToString() != Nokta) || (VT.SQLDr.GetDateTime(1) != Zaman))
+                        {
+                            ClsBasitRaporListe NesneRapor = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
+                            KayitListe.Liste_BasitRapor.Add(NesneRapor);
+                            Guvenlik = VT.SQLDr.GetValue(2).ToString();
+                            Nokta = VT.SQLDr.GetValue(3).ToString();
+                            Zaman = VT.SQLDr.GetDateTime(1);
+                        }
                     }
                 }
-                VT.SQLBaglanti.Close();
+                finally
+                {
+                    VT.SQLBaglanti.Close();
+                }
             }
             Ana_Frm.Onizleme_Ac(9);
         }

@@ -18,9 +18,6 @@ namespace EVMETO
         {
             InitializeComponent();
             Ana_Frm = _AnaFrm;
-            // The worker thread writes Lbl_Aciklama and calls Ana_Frm directly; this setting stops
-            // WinForms from throwing on those cross-thread accesses.
-            Control.CheckForIllegalCrossThreadCalls = false;
             Txt_Saat.Text = DateTime.Now.ToShortTimeString();
             Thr_Hab = new Thread(ThrFuncHab);   // tüm frm boyunca haberleşmeyi yücetecek olan threat
             Thr_Hab.Start();   // threat' in çalışmaya başladığı yer 
@@ -38,11 +35,16 @@ namespace EVMETO
         // sadece saat okuma yerimiz
         private void Func_SaatOku()
         {
-            // Set for the whole exchange and reset afterwards.
+            // Set for the whole exchange and reset afterwards. The worker sets the label on the
+            // main window's thread.
             ComFile.Haberlesme_Var = true;
-            Lbl_Aciklama.Text = "";
-            Lbl_Aciklama.Text = ComFile.Saat_Oku();
-            Ana_Frm.Aciklama_Ekle("Tarih - Saat : " + Lbl_Aciklama.Text);
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = ""; }));
+            string Saat = ComFile.Saat_Oku();
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                Lbl_Aciklama.Text = Saat;
+                Ana_Frm.Aciklama_Ekle("Tarih - Saat : " + Lbl_Aciklama.Text);
+            }));
             ComFile.Haberlesme_Var = false;
         }
         //Saat tarih yazma yerimiz
@@ -53,21 +55,25 @@ namespace EVMETO
             {
                 // Builds "date HH:mm:00" and parses it with the current culture; on failure a
                 // message is shown and nothing is sent to the port.
-                AA = Convert.ToDateTime(Txt_Tarih.Value.ToShortDateString() + " " + Txt_Saat.Text + ":00");
+                AA = Convert.ToDateTime((string)Ana_Frm.Invoke(new Func<string>(() => Txt_Tarih.Value.ToShortDateString() + " " + Txt_Saat.Text + ":00")));
             }
             catch
             {
-                MessageBox.Show("Tarih - Saat Formatı Hatalı..");
+                Ana_Frm.Invoke(new MethodInvoker(delegate { MessageBox.Show("Tarih - Saat Formatı Hatalı.."); }));
                 return;
             }
             
             ComFile.Haberlesme_Var = true;
-            Lbl_Aciklama.Text = "";
-            if (ComFile.Saat_Yaz(AA))
-                Lbl_Aciklama.Text = "Tarih - Saat Değiştirildi";
-            else
-                Lbl_Aciklama.Text = "Tarih - Saat Değiştirilemedi";
-            Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = ""; }));
+            bool Yazildi = ComFile.Saat_Yaz(AA);
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                if (Yazildi)
+                    Lbl_Aciklama.Text = "Tarih - Saat Değiştirildi";
+                else
+                    Lbl_Aciklama.Text = "Tarih - Saat Değiştirilemedi";
+                Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
+            }));
             ComFile.Haberlesme_Var = false;
         }
         // okuyucunun pil durumu okuma
@@ -75,7 +81,7 @@ namespace EVMETO
         {
             string Okunan = "";
             ComFile.Haberlesme_Var = true;
-            Lbl_Aciklama.Text = "";
+            Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = ""; }));
             // Retries every 50 ms for as long as the reader returns 0; only a nonzero value,
             // including -1, ends the loop.
             while (true)
@@ -89,8 +95,11 @@ namespace EVMETO
                 Okunan = "Okunamadı";
             else
                 Okunan = ((float)(float.Parse(Okunan) / 100)).ToString() + " Volt";   //10.80
-            Lbl_Aciklama.Text = "Pil Durum : " + Okunan;
-            Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
+            Ana_Frm.Invoke(new MethodInvoker(delegate
+            {
+                Lbl_Aciklama.Text = "Pil Durum : " + Okunan;
+                Ana_Frm.Aciklama_Ekle(Lbl_Aciklama.Text);
+            }));
             ComFile.Haberlesme_Var = false;
         }
         private void ThrFuncHab()

@@ -21,11 +21,11 @@ namespace EVMETO
 
         private void Btn_Geri_Click(object sender, EventArgs e)
         {
-            // Hidden, not closed; ShowDialog blocks here until page 9 closes.
+            // Hidden while page 9 runs; ShowDialog blocks here until it closes, then this closes.
             this.Hide();
 
-            Sihirbaz_9_Frm Frm = new Sihirbaz_9_Frm();
-            Frm.ShowDialog();
+            using (Sihirbaz_9_Frm Frm = new Sihirbaz_9_Frm()) Frm.ShowDialog();
+            this.Close();
         }
     }
 }

@@ -29,10 +29,10 @@ namespace EVMETO
 
         private void Btn_Ileri_Click(object sender, System.EventArgs e)
         {
-            // The form is hidden, not closed, and ShowDialog blocks here until page 2 closes.
+            // The form is hidden, and ShowDialog blocks here until page 2 closes; then it closes.
             this.Hide();
-            Sihirbaz_2_Frm KendisiFrm = new Sihirbaz_2_Frm();
-            KendisiFrm.ShowDialog();
+            using (Sihirbaz_2_Frm KendisiFrm = new Sihirbaz_2_Frm()) KendisiFrm.ShowDialog();
+            this.Close();
         }
 
         protected override void Dispose(bool disposing)

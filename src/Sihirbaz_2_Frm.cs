@@ -84,10 +84,10 @@ namespace EVMETO
             // Save first so the next page and later reports read the new values.
             Bilgileri_Kaydet();
 
-            // The form is hidden, not closed, and ShowDialog blocks here until page 3 closes.
+            // The form is hidden, and ShowDialog blocks here until page 3 closes; then it closes.
             this.Hide();
-            Sihirbaz_3_Frm KendisiFrm = new Sihirbaz_3_Frm();
-            KendisiFrm.ShowDialog();            
+            using (Sihirbaz_3_Frm KendisiFrm = new Sihirbaz_3_Frm()) KendisiFrm.ShowDialog();
+            this.Close();
         }
 
         private void Btn_Geri_Click(object sender, System.EventArgs e)
@@ -95,8 +95,8 @@ namespace EVMETO
             // Going back does not save, so edits on this page are dropped. A new page 1 instance
             // is created each time.
             this.Hide();
-            Sihirbaz_1_Frm KendisiFrm = new Sihirbaz_1_Frm();
-            KendisiFrm.ShowDialog();            
+            using (Sihirbaz_1_Frm KendisiFrm = new Sihirbaz_1_Frm()) KendisiFrm.ShowDialog();
+            this.Close();
         }
 
         protected override void Dispose( bool disposing )

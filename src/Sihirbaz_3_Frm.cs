@@ -64,9 +64,6 @@ namespace EVMETO
         public Sihirbaz_3_Frm()
         {
             InitializeComponent();
-            // ThrFunc runs on a worker thread and updates Progres directly; this setting stops
-            // WinForms from throwing on those cross-thread calls.
-            CheckForIllegalCrossThreadCalls = false;
             Bilgileri_Oku();
             // Baglanti is still null here; ThrFunc assigns the connection before any command runs.
             Cmd_Uygula = new SqlCommand("", Baglanti);
@@ -86,6 +83,8 @@ namespace EVMETO
 
         private void Btn_Test_Click(object sender, EventArgs e)
         {
+            // While the database is being created, the creation owns the connection.
+            if (Thr_Func != null && Thr_Func.IsAlive) return;
             // Forces SQL mode so Bilgileri_Kaydet stores 0 for Veritabanı before the connection
             // string is read.
             if (!Rdb_SQL.Checked) Rdb_SQL.Checked = true;
@@ -109,6 +108,7 @@ namespace EVMETO
         /// </summary>
         private void Btn_VeriTabaniOlustur_Click(object sender, EventArgs e)
         {
+            if (Thr_Func != null && Thr_Func.IsAlive) return;
             if (!Rdb_SQL.Checked) Rdb_SQL.Checked = true;
             Bilgileri_Kaydet();
             Baglanti = new SqlConnection(VT.Baglanti());
@@ -133,9 +133,13 @@ namespace EVMETO
         {
             XMLFile.XML_Deger_Yaz("GND.xml", "Text='SQLVeritabanı'", "Value", "master");
             VT.Baglanti_Metni();
+            // The controls belong to the window's thread: the worker reads and changes them there.
+            Func<TextBox, string> Metin = Kutu => (string)Invoke(new Func<string>(() => Kutu.Text));
+            MethodInvoker Ilerle = delegate { Progres.Value += 1; Progres.Refresh(); };
+            MethodInvoker Bitir = delegate { Progres.Visible = false; Progres.Value = 0; };
             try
             {
-                Progres.Visible = true;
+                Invoke(new MethodInvoker(delegate { Progres.Visible = true; }));
                 Baglanti.ConnectionString = VT.Baglanti();
                 Cmd_Uygula.Connection = Baglanti;
                 Baglanti.Open();
@@ -143,35 +147,33 @@ namespace EVMETO
                 // fourteenth script would need a larger Maximum, or Value += 1 throws
                 // ArgumentOutOfRangeException. The first failing script skips the rest, and
                 // earlier ones stay applied.
-                Cmd_Uygula.CommandText = Txt_Olustur_1.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_2.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_3.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_4.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_5.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_6.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_7.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_8.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_9.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_10.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_11.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_12.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
-                Cmd_Uygula.CommandText = Txt_Olustur_13.Text; Cmd_Uygula.ExecuteNonQuery(); Progres.Value += 1; Progres.Refresh(); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_1); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_2); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_3); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_4); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_5); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_6); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_7); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_8); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_9); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_10); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_11); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_12); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_13); Cmd_Uygula.ExecuteNonQuery(); Invoke(Ilerle); Thread.Sleep(500);
                 Baglanti.Close();
-                Progres.Visible = false;
-                Progres.Value = 0;
-                MessageBox.Show("Veritabanı Oluşturuldu", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Invoke(Bitir);
+                Invoke(new MethodInvoker(delegate { MessageBox.Show("Veritabanı Oluşturuldu", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Information); }));
             }
             catch
             {
                 // Also reached when Open failed; closing an unopened SqlConnection does nothing.
                 Baglanti.Close();
-                Progres.Visible = false;
-                Progres.Value = 0;
-                MessageBox.Show("Veritabanı Oluşturulamadı", "Başarısız", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Invoke(Bitir);
+                Invoke(new MethodInvoker(delegate { MessageBox.Show("Veritabanı Oluşturulamadı", "Başarısız", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
             }
             // Reached after both success and failure, so the configured database name is restored
             // either way.
-            XMLFile.XML_Deger_Yaz("GND.xml", "Text='SQLVeritabanı'", "Value", Txt_Veritabani.Text);
+            XMLFile.XML_Deger_Yaz("GND.xml", "Text='SQLVeritabanı'", "Value", Metin(Txt_Veritabani));
             VT.Baglanti_Metni();
         }
 
@@ -192,8 +194,8 @@ namespace EVMETO
             Hide();
 
             // ShowDialog blocks until the next step closes; this form stays hidden meanwhile.
-            Sihirbaz_4_Frm Frm = new Sihirbaz_4_Frm();
-            Frm.ShowDialog();
+            using (Sihirbaz_4_Frm Frm = new Sihirbaz_4_Frm()) Frm.ShowDialog();
+            Close();
         }
 
         private void Bilgileri_Kaydet()
@@ -220,8 +222,8 @@ namespace EVMETO
         {
             Hide();
 
-            Sihirbaz_2_Frm Frm = new Sihirbaz_2_Frm();
-            Frm.ShowDialog();
+            using (Sihirbaz_2_Frm Frm = new Sihirbaz_2_Frm()) Frm.ShowDialog();
+            Close();
         }
 
         protected override void Dispose(bool disposing)

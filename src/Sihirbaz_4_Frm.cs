@@ -41,7 +41,6 @@ namespace EVMETO
       public Sihirbaz_4_Frm()
       {
           InitializeComponent();
-          CheckForIllegalCrossThreadCalls = false;
 
           Port_Listesi();
       }
@@ -127,14 +126,13 @@ namespace EVMETO
       }
 
       /// <summary>
-      /// Reads one byte into Buf_Oku[0]. Returns false on a timeout or error.
+      /// Reads one byte into Buf_Oku[0], which may already be waiting since Port_Yaz. Returns false
+      /// on a timeout or error.
       /// </summary>
       private bool Port_Oku()
       {
           if (Port.IsOpen)
           {
-              Port.DiscardOutBuffer();
-              Port.DiscardInBuffer();
               try
               {
                   Buf_Oku[0] = (byte)Port.ReadByte();
@@ -162,25 +160,32 @@ namespace EVMETO
               Port_Liste.Add(Port_Adi);
 
           if (Port_Liste.Count == 0)
-              MessageBox.Show("Port Bulunamadı..", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error);
+              Invoke(new MethodInvoker(delegate { MessageBox.Show("Port Bulunamadı..", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
 
           // With no ports, Maximum is 0 and the loop never runs, so the label ends up as "Kalem
-          // bulunamadı".
-          Bar.Maximum = Port_Liste.Count;
+          // bulunamadı". The controls belong to the window's thread, so the scan changes them
+          // there.
+          Invoke(new MethodInvoker(delegate { Bar.Maximum = Port_Liste.Count; }));
           
           ComFile.Port_Kapat();
 
-          Bar.Value = 0;
-          Bar.Visible = true;
-          Btn_Iptal.Text = "İptal";
+          Invoke(new MethodInvoker(delegate
+          {
+              Bar.Value = 0;
+              Bar.Visible = true;
+              Btn_Iptal.Text = "İptal";
+          }));
           Buf_Yaz[0] = 1;
           Buf_Oku[0] = 0;
 
           for (int i = 0; i < Port_Liste.Count; i++)
           {
-             Bar.Value = Bar.Value + 1;
-             Lbl_Port.Text = Port_Liste[i].ToString()+" Aranıyor";
-             Refresh();
+             Invoke(new MethodInvoker(delegate
+             {
+                 Bar.Value = Bar.Value + 1;
+                 Lbl_Port.Text = Port_Liste[i].ToString()+" Aranıyor";
+                 Refresh();
+             }));
 
              // Each port waits half a second before its probe, so 4 ports take at least 2 s, plus
              // any timeouts.
@@ -208,29 +213,36 @@ namespace EVMETO
                 continue;
              }
 
-             // Only a reply byte of exactly 1 counts as the pen. Any other byte moves on to the
-             // next port and leaves that port open.
+             // Only a reply byte of exactly 1 counts as the pen. Any other byte closes that port
+             // and moves on to the next one.
              if (Buf_Oku[0] == 1)
              {
                  Port_Kapat();
-                 Lbl_Port.Text = "Kalem " + Port_Liste[i].ToString() + " Üzerinde Bulundu";
-                 Cmb_Port.Text = Port_Liste[i].ToString();
+                 Invoke(new MethodInvoker(delegate
+                 {
+                     Lbl_Port.Text = "Kalem " + Port_Liste[i].ToString() + " Üzerinde Bulundu";
+                     Cmb_Port.Text = Port_Liste[i].ToString();
+                 }));
                  break;
               }
+             Port_Kapat();
 
           }
 
-          // Success is detected from the label text containing "Bulundu", so changing the text set
-          // on a find breaks this check.
-          if (Lbl_Port.Text.IndexOf("Bulundu")==-1)
+          Invoke(new MethodInvoker(delegate
           {
-              Lbl_Port.Text = "Kalem bulunamadı";
-              Cmb_Port.Text = "";
+              // Success is detected from the label text containing "Bulundu", so changing the
+              // text set on a find breaks this check.
+              if (Lbl_Port.Text.IndexOf("Bulundu")==-1)
+              {
+                  Lbl_Port.Text = "Kalem bulunamadı";
+                  Cmb_Port.Text = "";
            
-          }
+              }
 
-          Btn_Iptal.Text = "Tekrar Dene";
-          Bar.Visible = false;
+              Btn_Iptal.Text = "Tekrar Dene";
+              Bar.Visible = false;
+          }));
       }
 
       /// <summary>
@@ -244,6 +256,10 @@ namespace EVMETO
               try
               {
                   Thr_Func_Arama.Abort();
+                  // The scan may have stopped with a port open, which would make every later
+                  // scan skip it.
+                  Thr_Func_Arama.Join();
+                  Port_Kapat();
                   Btn_Iptal.Text = "Tekrar Dene";
                   Bar.Visible = false;
               }
@@ -265,8 +281,8 @@ namespace EVMETO
           // found.
           XMLFile.XML_Deger_Yaz("GND.xml", "Text='Port Name'", "Value", Cmb_Port.Text);
           Hide();
-          Sihirbaz_5_Frm Frm = new Sihirbaz_5_Frm();
-          Frm.ShowDialog();
+          using (Sihirbaz_5_Frm Frm = new Sihirbaz_5_Frm()) Frm.ShowDialog();
+          Close();
       }
 
       private void Btn_Cik_Click(object sender, EventArgs e)
@@ -279,8 +295,8 @@ namespace EVMETO
       private void Btn_Geri_Click(object sender, EventArgs e)
       {
           Hide();
-          Sihirbaz_3_Frm Frm = new Sihirbaz_3_Frm();
-          Frm.ShowDialog();
+          using (Sihirbaz_3_Frm Frm = new Sihirbaz_3_Frm()) Frm.ShowDialog();
+          Close();
       }
 
       protected override void Dispose(bool disposing)

@@ -415,16 +415,16 @@ namespace EVMETO
         private void Btn_Ileri_Click(object sender, EventArgs e)
         {
             Kaydet();
-            // This form is hidden, not closed, while the next step runs modally.
+            // This form is hidden while the next step runs modally, and closed after it.
             Hide();
-            Sihirbaz_6_Frm frm = new Sihirbaz_6_Frm();
-            frm.ShowDialog();
+            using (Sihirbaz_6_Frm frm = new Sihirbaz_6_Frm()) frm.ShowDialog();
+            Close();
         }
         private void Btn_Geri_Click(object sender, System.EventArgs e)
         {
             Hide();
-            Sihirbaz_4_Frm frm = new Sihirbaz_4_Frm(); ;
-            frm.ShowDialog();
+            using (Sihirbaz_4_Frm frm = new Sihirbaz_4_Frm()) frm.ShowDialog();
+            Close();
         }
     }
 }

@@ -96,9 +96,15 @@ namespace EVMETO
                 VT.AccessCmd.Parameters.AddWithValue("@NOKTAID", Txt_NoktaID.Text);
                 VT.AccessCmd.Parameters.AddWithValue("@BOLGE", Cmb_Bolge.Text);
                 VT.AccessBaglanti.Open();
-                VT.AccessCmd.ExecuteNonQuery();
-                VT.AccessBaglanti.Close();
-                VT.AccessCmd.Parameters.Clear();
+                try
+                {
+                    VT.AccessCmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    VT.AccessBaglanti.Close();
+                    VT.AccessCmd.Parameters.Clear();
+                }
             }
             else
             {
@@ -108,9 +114,15 @@ namespace EVMETO
                 VT.SQLCmd.Parameters.AddWithValue("@NOKTAID", Txt_NoktaID.Text);
                 VT.SQLCmd.Parameters.AddWithValue("@BOLGE", Cmb_Bolge.Text);
                 VT.SQLBaglanti.Open();
-                VT.SQLCmd.ExecuteNonQuery();
-                VT.SQLBaglanti.Close();
-                VT.SQLCmd.Parameters.Clear();
+                try
+                {
+                    VT.SQLCmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    VT.SQLBaglanti.Close();
+                    VT.SQLCmd.Parameters.Clear();
+                }
             }
         }
         #endregion
@@ -133,15 +145,15 @@ namespace EVMETO
         {
             Kaydet();
             Hide();
-            Sihirbaz_7_Frm frm = new Sihirbaz_7_Frm();
-            frm.ShowDialog();
+            using (Sihirbaz_7_Frm frm = new Sihirbaz_7_Frm()) frm.ShowDialog();
+            Close();
         }
 
         private void Btn_Geri_Click(object sender, System.EventArgs e)
         {
             Hide();
-            Sihirbaz_5_Frm frm = new Sihirbaz_5_Frm();
-            frm.ShowDialog();
+            using (Sihirbaz_5_Frm frm = new Sihirbaz_5_Frm()) frm.ShowDialog();
+            Close();
         }
 
         protected override void Dispose(bool disposing)

@@ -246,15 +246,11 @@ bool[] Hab = new bool[2];
  public Sihirbaz_8_Frm ()
   {
   InitializeComponent();
-  // The worker thread writes Lbl_Aciklama directly; turning off the cross-thread check is what
-  // lets those writes run without an exception.
-  Control.CheckForIllegalCrossThreadCalls = false;
 
   //Bilgisayarin saat bilgisi alinir
   Txt_Saat.Text = DateTime.Now.ToShortTimeString();
         
-  // The worker loop never exits and the thread is not a background thread, so it keeps running
-  // after the form is closed or hidden.
+  // The worker loop never exits by itself; Dispose stops it when the page is done with.
   Thr_Hab = new Thread(new ThreadStart(ThrFuncHab));
   Thr_Hab.Start();
   }
@@ -263,6 +259,8 @@ bool[] Hab = new bool[2];
 #region Dispose()
  protected override void Dispose(bool disposing)
   {
+  if (disposing)
+   Thr_Hab.Abort();
   if (disposing && components != null)
    components.Dispose();
   base.Dispose(disposing);
@@ -285,10 +283,12 @@ bool[] Hab = new bool[2];
 #region Func_SaatOku()
  void Func_SaatOku() //Bu fonksiyon bilgi okumakta kullanılır
   {
-  // Haberlesme_Var is held true for the whole exchange and set false after it.
+  // Haberlesme_Var is held true for the whole exchange and set false after it. The label is set
+  // on the window's thread.
   ComFile.Haberlesme_Var = true;
-  Lbl_Aciklama.Text = "";
-  Lbl_Aciklama.Text = ComFile.Saat_Oku(); //Saat - Tarih Okunur
+  Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = ""; }));
+  string Okunan = ComFile.Saat_Oku(); //Saat - Tarih Okunur
+  Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = Okunan; }));
 
   ComFile.Haberlesme_Var = false;
   }
@@ -303,18 +303,19 @@ bool[] Hab = new bool[2];
    // Joins the picker's date with the "00:00" masked time plus ":00" seconds, e.g. date + "
    // 14:05:00". An incomplete mask such as "14:_" makes the conversion throw, and the catch
    // returns before any port traffic.
-   Saat = Convert.ToDateTime(Txt_Tarih.Value.ToShortDateString() + " " + Txt_Saat.Text + ":00");
+   Saat = Convert.ToDateTime((string)Invoke(new Func<string>(() => Txt_Tarih.Value.ToShortDateString() + " " + Txt_Saat.Text + ":00")));
    }
   catch
    {
-   MessageBox.Show("Tarih - Saat Formatı Hatalı..");
+   Invoke(new MethodInvoker(delegate { MessageBox.Show("Tarih - Saat Formatı Hatalı.."); }));
    return;
    }
 
   ComFile.Haberlesme_Var = true;
 
-  Lbl_Aciklama.Text = "";
-  if(ComFile.Saat_Yaz(Saat)) Lbl_Aciklama.Text = "Tarih - Saat Değiştirildi"; else Lbl_Aciklama.Text = "Tarih - Saat Değiştirilemedi";  
+  Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = ""; }));
+  bool Yazildi = ComFile.Saat_Yaz(Saat);
+  Invoke(new MethodInvoker(delegate { if(Yazildi) Lbl_Aciklama.Text = "Tarih - Saat Değiştirildi"; else Lbl_Aciklama.Text = "Tarih - Saat Değiştirilemedi"; }));
   
   ComFile.Haberlesme_Var = false;
   }
@@ -382,8 +383,9 @@ this.Close();
 void Btn_Ileri_Click(object sender, System.EventArgs e)
 {
 this.Hide();
-Sihirbaz_9_Frm l_Frm = new Sihirbaz_9_Frm();
-l_Frm.ShowDialog();
+using (Sihirbaz_9_Frm l_Frm = new Sihirbaz_9_Frm()) l_Frm.ShowDialog();
+// The steps after this one are done, so this hidden one is closed too.
+this.Close();
 }
 #endregion
 
@@ -391,8 +393,8 @@ l_Frm.ShowDialog();
 void Btn_Geri_Click(object sender, System.EventArgs e)
 {
 this.Hide();
-Sihirbaz_6_Frm l_Frm = new Sihirbaz_6_Frm();
-l_Frm.ShowDialog();
+using (Sihirbaz_6_Frm l_Frm = new Sihirbaz_6_Frm()) l_Frm.ShowDialog();
+this.Close();
 }
 #endregion
 }

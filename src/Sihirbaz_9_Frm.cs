@@ -23,9 +23,6 @@ namespace EVMETO
         public Sihirbaz_9_Frm()
         {
             this.InitializeComponent();
-            // Turned off so the background erase thread can write Lbl_Aciklama directly without an
-            // invoke.
-            Control.CheckForIllegalCrossThreadCalls = false;
         }
 
         private void Btn_Cik_Click(object sender, EventArgs e)
@@ -38,20 +35,23 @@ namespace EVMETO
         private void Btn_Geri_Click(object sender, EventArgs e)
         {
             this.Hide();
-            // ShowDialog blocks here, so this hidden form stays open under the next step.
-            new Sihirbaz_8_Frm().ShowDialog();
+            // ShowDialog blocks here, so this hidden form stays open under the next step, and
+            // closes when that one is done.
+            using (Sihirbaz_8_Frm Frm = new Sihirbaz_8_Frm()) Frm.ShowDialog();
+            this.Close();
         }
 
         private void Btn_Ileri_Click(object sender, EventArgs e)
         {
             this.Hide();
-            new Sihirbaz_10_Frm().ShowDialog();
+            using (Sihirbaz_10_Frm Frm = new Sihirbaz_10_Frm()) Frm.ShowDialog();
+            this.Close();
         }
 
         private void Btn_KayitSifirla_Click(object sender, EventArgs e)
         {
-            // A new thread starts on every click; nothing stops a second erase while one is still
-            // running.
+            // A click while an erase is still running is ignored.
+            if (this.Thr_Hab != null && this.Thr_Hab.IsAlive) return;
             this.Thr_Hab = new Thread(new ThreadStart(this.ThrFuncHab));
             this.Thr_Hab.Start();
         }
@@ -222,16 +222,21 @@ namespace EVMETO
             // Haberlesme_Var stays true for the whole erase and is cleared only after the result
             // label is set; if Kayitlari_Sil throws, it is never reset.
             ComFile.Haberlesme_Var = true;
-            // Cleared first so an earlier result isn't shown while this erase runs.
-            this.Lbl_Aciklama.Text = "";
-            if (ComFile.Kayitlari_Sil())
+            // Cleared first so an earlier result isn't shown while this erase runs. The label is
+            // set on the window's thread.
+            this.Invoke(new MethodInvoker(delegate { this.Lbl_Aciklama.Text = ""; }));
+            bool Silindi = ComFile.Kayitlari_Sil();
+            this.Invoke(new MethodInvoker(delegate
             {
-                this.Lbl_Aciklama.Text = "Tüm Kayıtlar Silindi";
-            }
-            else
-            {
-                this.Lbl_Aciklama.Text = "Kayıtlar Silinemedi";
-            }
+                if (Silindi)
+                {
+                    this.Lbl_Aciklama.Text = "Tüm Kayıtlar Silindi";
+                }
+                else
+                {
+                    this.Lbl_Aciklama.Text = "Kayıtlar Silinemedi";
+                }
+            }));
             ComFile.Haberlesme_Var = false;
         }
     }

@@ -103,6 +103,8 @@ namespace EVMETO
                 Txt_Sicil.Text = KayitListe.Liste_Sofor[Bnd_Sofor.Position].Sicil;
                 Cmb_Ehliyet.Text = KayitListe.Liste_Sofor[Bnd_Sofor.Position].Ehliyet;
                 
+                // The previous picture is released once the new one is shown.
+                Image Eski = Img_Guvenlik.Image;
                 try
                 {
                     Img_Guvenlik.Image = Image.FromFile(KayitListe.Liste_Sofor[Bnd_Sofor.Position].Resim);
@@ -113,6 +115,7 @@ namespace EVMETO
                     Img_Guvenlik.Image = null;
                     Lbl_Resim.Visible = true;
                 }
+                if (Eski != null) Eski.Dispose();
             }
         }
 
@@ -208,6 +211,8 @@ namespace EVMETO
         {
             if (!Btn_Iptal.Enabled) return;
             Bnd_Sofor_CurrentChanged(sender, e);
+            // A picture picked for the cancelled record is dropped with it.
+            Resim_Kaydet = false;
             Bilgi_Giris_Durum(false);
             Tus_Durum(false, false);
             Kayit_Tipi = 0;
@@ -223,6 +228,8 @@ namespace EVMETO
 
          private void Img_Guvenlik_DoubleClick(object sender, EventArgs e)
         {
+            // Outside a new record the picture belongs to the current driver, so there must be one.
+            if (Kayit_Tipi != 1 && Bnd_Sofor.Position == -1) return;
             if (OpenFile_Resim.ShowDialog() == DialogResult.OK)
             {
                 Img_Guvenlik.Image = Image.FromFile(OpenFile_Resim.FileName);

@@ -255,15 +255,15 @@ namespace EVMETO
 				// must not go into this one.
 				VT.AccessCmd.Parameters.Clear();
 				// The pickers' time of day is dropped by the fixed format. Start 5 May and end 7
-				// May give 4 May 23:59:59 to 8 May 00:00:00, which covers the whole days from the
-				// 5th to the 7th.
+				// May give 5 May 00:00:00 to 7 May 23:59:59, the whole days from the 5th to the
+				// 7th and nothing of the days around them.
 				if(Rdb_TumGorevli.Checked)
-					komut="SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #"+Dt_BasTarih.Value.AddDays(-1).ToString("yyyy-MM-dd 23:59:59")+"# AND #"+Dt_BitTarih.Value.AddDays(1).ToString("yyyy-MM-dd 00:00:00")+"# AND TIP=3 ORDER BY ZAMAN";
+					komut="SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #"+Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00")+"# AND #"+Dt_BitTarih.Value.ToString("yyyy-MM-dd 23:59:59")+"# AND TIP=3 ORDER BY ZAMAN";
 				else
 				{
 					// Access takes # date delimiters and positional ? markers. OLE DB binds by
 					// position, so the parameter name is only a label.
-					komut="SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #"+Dt_BasTarih.Value.AddDays(-1).ToString("yyyy-MM-dd 23:59:59")+"# AND #"+Dt_BitTarih.Value.AddDays(1).ToString("yyyy-MM-dd 00:00:00")+"# and GUVENLIK=? AND TIP=3 ORDER BY ZAMAN";
+					komut="SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #"+Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00")+"# AND #"+Dt_BitTarih.Value.ToString("yyyy-MM-dd 23:59:59")+"# and GUVENLIK=? AND TIP=3 ORDER BY ZAMAN";
 					prm=VT.AccessCmd.CreateParameter();
 					prm.ParameterName="@guvenlik";
 					// The combo is a DropDownList, so Text is always one of the names loaded by
@@ -273,32 +273,38 @@ namespace EVMETO
 				}
 				
 				VT.AccessBaglanti.Open();
-				VT.AccessCmd.CommandText=komut;
-				VT.AccessDr=VT.AccessCmd.ExecuteReader();
-				while(VT.AccessDr.Read())
+				try
 				{
-					// A row is skipped only when columns 2 and 3 and the time all match the last
-					// row kept. Because of ORDER BY ZAMAN, this drops repeats that come in a row,
-					// not repeats spread through the result.
-					if(!(VT.AccessDr.GetValue(2).ToString()==gorev && VT.AccessDr.GetValue(3).ToString()==sicilno && VT.AccessDr.GetDateTime(1)==girisSaati))
+					VT.AccessCmd.CommandText=komut;
+					VT.AccessDr=VT.AccessCmd.ExecuteReader();
+					while(VT.AccessDr.Read())
 					{
-						yeni=new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(),VT.AccessDr.GetValue(3).ToString(),VT.AccessDr.GetDateTime(1),VT.AccessDr.GetValue(4).ToString(),VT.AccessDr.GetValue(5).ToString());
-						KayitListe.Liste_BasitRapor.Add(yeni);
-						gorev=VT.AccessDr.GetValue(2).ToString();sicilno=VT.AccessDr.GetValue(3).ToString();girisSaati=VT.AccessDr.GetDateTime(1);
+						// A row is skipped only when columns 2 and 3 and the time all match the last
+						// row kept. Because of ORDER BY ZAMAN, this drops repeats that come in a row,
+						// not repeats spread through the result.
+						if(!(VT.AccessDr.GetValue(2).ToString()==gorev && VT.AccessDr.GetValue(3).ToString()==sicilno && VT.AccessDr.GetDateTime(1)==girisSaati))
+						{
+							yeni=new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(),VT.AccessDr.GetValue(3).ToString(),VT.AccessDr.GetDateTime(1),VT.AccessDr.GetValue(4).ToString(),VT.AccessDr.GetValue(5).ToString());
+							KayitListe.Liste_BasitRapor.Add(yeni);
+							gorev=VT.AccessDr.GetValue(2).ToString();sicilno=VT.AccessDr.GetValue(3).ToString();girisSaati=VT.AccessDr.GetDateTime(1);
+						}
 					}
 				}
-				VT.AccessBaglanti.Close();
-				VT.AccessCmd.Parameters.Clear();
+				finally
+				{
+					VT.AccessBaglanti.Close();
+					VT.AccessCmd.Parameters.Clear();
+				}
 			}
 			else
 			{
 				VT.SQLCmd.Parameters.Clear();
 				if(Rdb_TumGorevli.Checked)
-					komut="SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '"+Dt_BasTarih.Value.AddDays(-1).ToString("yyyy-MM-dd 23:59:59")+"' AND '"+Dt_BitTarih.Value.AddDays(1).ToString("yyyy-MM-dd 00:00:00")+"' AND TIP=3 ORDER BY ZAMAN";
+					komut="SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '"+Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00")+"' AND '"+Dt_BitTarih.Value.ToString("yyyy-MM-dd 23:59:59")+"' AND TIP=3 ORDER BY ZAMAN";
 				else
 				{
 					// SQL Server takes quoted date strings and a named @guvenlik parameter.
-					komut="SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '"+Dt_BasTarih.Value.AddDays(-1).ToString("yyyy-MM-dd 23:59:59")+"' AND '"+Dt_BitTarih.Value.AddDays(1).ToString("yyyy-MM-dd 00:00:00")+"' and GUVENLIK=@guvenlik AND TIP=3 ORDER BY ZAMAN";
+					komut="SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '"+Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00")+"' AND '"+Dt_BitTarih.Value.ToString("yyyy-MM-dd 23:59:59")+"' and GUVENLIK=@guvenlik AND TIP=3 ORDER BY ZAMAN";
 					prm=VT.SQLCmd.CreateParameter();
 					prm.ParameterName="@guvenlik";
 					prm.Value=Cmb_Gorevli.Text;
@@ -306,19 +312,25 @@ namespace EVMETO
 				}
 				
 				VT.SQLBaglanti.Open();
-				VT.SQLCmd.CommandText=komut;
-				VT.SQLDr=VT.SQLCmd.ExecuteReader();
-				while(VT.SQLDr.Read())
+				try
 				{
-					if(!(VT.SQLDr.GetValue(2).ToString()==gorev && VT.SQLDr.GetValue(3).ToString()==sicilno && VT.SQLDr.GetDateTime(1)==girisSaati))
+					VT.SQLCmd.CommandText=komut;
+					VT.SQLDr=VT.SQLCmd.ExecuteReader();
+					while(VT.SQLDr.Read())
 					{
-						yeni=new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(),VT.SQLDr.GetValue(3).ToString(),VT.SQLDr.GetDateTime(1),VT.SQLDr.GetValue(4).ToString(),VT.SQLDr.GetValue(5).ToString());
-						KayitListe.Liste_BasitRapor.Add(yeni);
-						gorev=VT.SQLDr.GetValue(2).ToString();sicilno=VT.SQLDr.GetValue(3).ToString();girisSaati=VT.SQLDr.GetDateTime(1);
+						if(!(VT.SQLDr.GetValue(2).ToString()==gorev && VT.SQLDr.GetValue(3).ToString()==sicilno && VT.SQLDr.GetDateTime(1)==girisSaati))
+						{
+							yeni=new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(),VT.SQLDr.GetValue(3).ToString(),VT.SQLDr.GetDateTime(1),VT.SQLDr.GetValue(4).ToString(),VT.SQLDr.GetValue(5).ToString());
+							KayitListe.Liste_BasitRapor.Add(yeni);
+							gorev=VT.SQLDr.GetValue(2).ToString();sicilno=VT.SQLDr.GetValue(3).ToString();girisSaati=VT.SQLDr.GetDateTime(1);
+						}
 					}
 				}
-				VT.SQLBaglanti.Close();
-				VT.SQLCmd.Parameters.Clear();
+				finally
+				{
+					VT.SQLBaglanti.Close();
+					VT.SQLCmd.Parameters.Clear();
+				}
 			}
 			Ana_Frm.Onizleme_Ac(6);
 		}

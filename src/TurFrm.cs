@@ -769,7 +769,8 @@ namespace EVMETO
 				KayitListe.Liste_Tur[Bnd_Tur.Position].ID
 				+","+ID.ToString()+")");
 			List_Nokta.Items.Add(Cmb_Nokta.Text);
-			Tus_Durum(false,false);
+			// A tour being edited keeps its Save and Cancel buttons.
+			if(Kayit_Tip != 2) Tus_Durum(false,false);
 			KayitListe.Liste_Doldur(7);	//Tur Nokta
 			Cmb_Nokta.SelectedIndex=-1;
 		}

@@ -48,38 +48,50 @@ namespace EVMETO
             if (VT.BaglantiTipi)
             {
                 VT.AccessBaglanti.Open();
-                VT.AccessCmd.CommandText = "SELECT ZAMAN, GUVENLIK FROM KAYITLAR WHERE TIP=2 AND NOKTA=? AND ZAMAN BETWEEN ? AND ? ORDER BY ZAMAN";
-                VT.AccessCmd.Parameters.Clear();
-                VT.AccessCmd.Parameters.AddWithValue("@NOKTA", Nokta);
-                VT.AccessCmd.Parameters.AddWithValue("@BAS", Bas);
-                VT.AccessCmd.Parameters.AddWithValue("@BIT", Bit);
-                VT.AccessDr = VT.AccessCmd.ExecuteReader();
-                if (VT.AccessDr.Read())
+                try
                 {
-                    Bulundu = true;
-                    Zaman = VT.AccessDr.GetDateTime(0);
-                    Guvenlik = VT.AccessDr.GetValue(1).ToString();
+                    VT.AccessCmd.CommandText = "SELECT ZAMAN, GUVENLIK FROM KAYITLAR WHERE TIP=2 AND NOKTA=? AND ZAMAN BETWEEN ? AND ? ORDER BY ZAMAN";
+                    VT.AccessCmd.Parameters.Clear();
+                    VT.AccessCmd.Parameters.AddWithValue("@NOKTA", Nokta);
+                    VT.AccessCmd.Parameters.AddWithValue("@BAS", Bas);
+                    VT.AccessCmd.Parameters.AddWithValue("@BIT", Bit);
+                    VT.AccessDr = VT.AccessCmd.ExecuteReader();
+                    if (VT.AccessDr.Read())
+                    {
+                        Bulundu = true;
+                        Zaman = VT.AccessDr.GetDateTime(0);
+                        Guvenlik = VT.AccessDr.GetValue(1).ToString();
+                    }
                 }
-                VT.AccessBaglanti.Close();
-                VT.AccessCmd.Parameters.Clear();
+                finally
+                {
+                    VT.AccessBaglanti.Close();
+                    VT.AccessCmd.Parameters.Clear();
+                }
             }
             else
             {
                 VT.SQLBaglanti.Open();
-                VT.SQLCmd.CommandText = "SELECT ZAMAN, GUVENLIK FROM KAYITLAR WHERE TIP=2 AND NOKTA=@NOKTA AND ZAMAN BETWEEN @BAS AND @BIT ORDER BY ZAMAN";
-                VT.SQLCmd.Parameters.Clear();
-                VT.SQLCmd.Parameters.AddWithValue("@NOKTA", Nokta);
-                VT.SQLCmd.Parameters.AddWithValue("@BAS", Bas);
-                VT.SQLCmd.Parameters.AddWithValue("@BIT", Bit);
-                VT.SQLDr = VT.SQLCmd.ExecuteReader();
-                if (VT.SQLDr.Read())
+                try
                 {
-                    Bulundu = true;
-                    Zaman = VT.SQLDr.GetDateTime(0);
-                    Guvenlik = VT.SQLDr.GetValue(1).ToString();
+                    VT.SQLCmd.CommandText = "SELECT ZAMAN, GUVENLIK FROM KAYITLAR WHERE TIP=2 AND NOKTA=@NOKTA AND ZAMAN BETWEEN @BAS AND @BIT ORDER BY ZAMAN";
+                    VT.SQLCmd.Parameters.Clear();
+                    VT.SQLCmd.Parameters.AddWithValue("@NOKTA", Nokta);
+                    VT.SQLCmd.Parameters.AddWithValue("@BAS", Bas);
+                    VT.SQLCmd.Parameters.AddWithValue("@BIT", Bit);
+                    VT.SQLDr = VT.SQLCmd.ExecuteReader();
+                    if (VT.SQLDr.Read())
+                    {
+                        Bulundu = true;
+                        Zaman = VT.SQLDr.GetDateTime(0);
+                        Guvenlik = VT.SQLDr.GetValue(1).ToString();
+                    }
                 }
-                VT.SQLBaglanti.Close();
-                VT.SQLCmd.Parameters.Clear();
+                finally
+                {
+                    VT.SQLBaglanti.Close();
+                    VT.SQLCmd.Parameters.Clear();
+                }
             }
             return Bulundu;
         }

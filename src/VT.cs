@@ -29,9 +29,9 @@ namespace EVMETO
             string str4 = XMLFile.XML_Deger_Oku("GND.XML", "Text='Kullanıcı'", "Value", 0);
             string str5 = XMLFile.XML_Deger_Oku("GND.XML", "Text='Şifre'", "Value", 0);
             string str6 = XMLFile.XML_Deger_Oku("GND.XML", "Text='AccessVeritabanı'", "Value", 0);
-            // Server and instance are joined with a backslash, so an empty instance still leaves a
-            // trailing "\" in the data source.
-            ConnectionStringSQL = "Data Source=" + str + @"\" + str2 + ";Initial Catalog=" + str3 + ";Uid=" + str4 + ";Pwd=" + str5;
+            // Server and instance are joined with a backslash; an empty instance (the server's
+            // default instance) leaves the server alone.
+            ConnectionStringSQL = "Data Source=" + str + (str2 == "" ? "" : @"\" + str2) + ";Initial Catalog=" + str3 + ";Uid=" + str4 + ";Pwd=" + str5;
             ConnectionStringAccess = "Provider=Microsoft.JET.OLEDB.4.0; Data Source=" + str6;
             SQLBaglanti = new SqlConnection(ConnectionStringSQL);
             SQLCmd = new SqlCommand("", SQLBaglanti);

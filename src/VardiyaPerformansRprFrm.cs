@@ -298,7 +298,7 @@ namespace EVMETO
         /// </summary>
         private void Btn_Listele_Click(object sender, System.EventArgs e)
         {
-	    	byte GeciciSayac = 0;
+	    	int GeciciSayac = 0;
     		string Nokta = "";
 			DateTime Zaman = DateTime.Now;
 			int FarkSaat,FarkDakika;
@@ -311,6 +311,10 @@ namespace EVMETO
 			   MessageBox.Show("Lütfen Vardiya Zamanı Seçiniz");
 			   return;
 			}
+			// The chosen shift runs from its start to the guard's next shift in the list, or to
+			// the end of the day.
+			string VardiyaBas = Convert.ToDateTime(List_Vardiya.SelectedItem.ToString()).ToString("yyyy-MM-dd HH:mm:ss");
+			string VardiyaBit = List_Vardiya.SelectedIndex + 1 < List_Vardiya.Items.Count ? Convert.ToDateTime(List_Vardiya.Items[List_Vardiya.SelectedIndex + 1].ToString()).ToString("yyyy-MM-dd HH:mm:ss") : Dt_BasTarih.Value.ToString("yyyy-MM-dd 23:59:59");
 
 			if (VT.BaglantiTipi == true)
 			{
@@ -319,7 +323,7 @@ namespace EVMETO
 			   AcBaglanti.Open();
 			   AcCmd.ExecuteNonQuery();
 			   AcBaglanti.Close();
-			   AcCmd.CommandText = "SELECT ZAMAN, GUVENLIK, NOKTA FROM KAYITLAR WHERE TIP=2 AND ZAMAN BETWEEN #" + Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00") + "# AND #" + Dt_BasTarih.Value.ToString("yyyy-MM-dd 23:59:59") + "# ORDER BY ZAMAN";
+			   AcCmd.CommandText = "SELECT ZAMAN, GUVENLIK, NOKTA FROM KAYITLAR WHERE TIP=2 AND ZAMAN BETWEEN #" + VardiyaBas + "# AND #" + VardiyaBit + "# ORDER BY ZAMAN";
 			   AcBaglanti.Open();
 			   AcDr = AcCmd.ExecuteReader();
 			   // Rows come in time order. GeciciSayac counts consecutive rows of the selected
@@ -391,7 +395,7 @@ namespace EVMETO
 				SqlCmd.ExecuteNonQuery();
 				SqlBaglanti.Close();
 				// SQL Server takes the same range as quoted date strings.
-				SqlCmd.CommandText = "SELECT ZAMAN, GUVENLIK, NOKTA FROM KAYITLAR WHERE TIP=2 AND ZAMAN BETWEEN '" + Dt_BasTarih.Value.ToString("yyyy-MM-dd 00:00:00") + "' AND '" + Dt_BasTarih.Value.ToString("yyyy-MM-dd 23:59:59") + "' ORDER BY ZAMAN";
+				SqlCmd.CommandText = "SELECT ZAMAN, GUVENLIK, NOKTA FROM KAYITLAR WHERE TIP=2 AND ZAMAN BETWEEN '" + VardiyaBas + "' AND '" + VardiyaBit + "' ORDER BY ZAMAN";
 				SqlBaglanti.Open();
 				SqlDr = SqlCmd.ExecuteReader();
 				while(SqlDr.Read())

@@ -13,7 +13,6 @@ namespace EVMETO
         public VeriTabaniFrm()
         {
             InitializeComponent();
-            CheckForIllegalCrossThreadCalls = false;
             Bilgileri_Oku();
 
             Cmd_Uygula = new SqlCommand("", Baglanti);
@@ -51,6 +50,8 @@ namespace EVMETO
 
         private void Btn_Test_Click(object sender, EventArgs e)
         {
+            // While the database is being created, the creation owns the connection.
+            if (Thr_Func != null && Thr_Func.IsAlive) return;
             Baglanti = new SqlConnection(VT.Baglanti());
             try
             {
@@ -63,6 +64,7 @@ namespace EVMETO
 
         private void Btn_VeriTabaniOlustur_Click(object sender, EventArgs e)
         {
+            if (Thr_Func != null && Thr_Func.IsAlive) return;
             Baglanti = new SqlConnection(VT.Baglanti());
             
             try
@@ -86,106 +88,95 @@ namespace EVMETO
         {
             XMLFile.XML_Deger_Yaz("GND.xml", "Text='SQLVeritabanı'", "Value", "master");
             VT.Baglanti_Metni();
+            // The controls belong to the window's thread: the worker reads and changes them there.
+            Func<TextBox, string> Metin = Kutu => (string)Invoke(new Func<string>(() => Kutu.Text));
+            MethodInvoker Ilerle = delegate { Progres.Value += 1; Progres.Refresh(); };
+            MethodInvoker Bitir = delegate { Progres.Visible = false; Progres.Value = 0; };
             try
             {
-                Progres.Visible = true;
+                Invoke(new MethodInvoker(delegate { Progres.Visible = true; }));
                 //Bağlantıyı Aç
                 Baglanti.ConnectionString = VT.Baglanti();
                 Cmd_Uygula.Connection = Baglanti;
                 Baglanti.Open();
 
-                Cmd_Uygula.CommandText = Txt_Olustur_1.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_1);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_2.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_2);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_3.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_3);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_4.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_4);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_5.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_5);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_6.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_6);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_7.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_7);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_8.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_8);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_9.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_9);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_10.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_10);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_11.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_11);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_12.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_12);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
-                Cmd_Uygula.CommandText = Txt_Olustur_13.Text;
+                Cmd_Uygula.CommandText = Metin(Txt_Olustur_13);
                 Cmd_Uygula.ExecuteNonQuery();
-                Progres.Value += 1;
-                Progres.Refresh();
+                Invoke(Ilerle);
                 Thread.Sleep(500);
 
 
                 Baglanti.Close();
-                Progres.Visible = false;
-                Progres.Value = 0;
-                MessageBox.Show("Veritabanı Oluşturuldu", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Invoke(Bitir);
+                Invoke(new MethodInvoker(delegate { MessageBox.Show("Veritabanı Oluşturuldu", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Information); }));
             }
             catch
             {
                 Baglanti.Close();
-                Progres.Visible = false;
-                Progres.Value = 0;
-                MessageBox.Show("Veritabanı Oluşturulamadı", "Başarısız", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Invoke(Bitir);
+                Invoke(new MethodInvoker(delegate { MessageBox.Show("Veritabanı Oluşturulamadı", "Başarısız", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
             }
-            XMLFile.XML_Deger_Yaz("GND.xml", "Text='SQLVeritabanı'", "Value", Txt_Veritabani.Text);
+            XMLFile.XML_Deger_Yaz("GND.xml", "Text='SQLVeritabanı'", "Value", Metin(Txt_Veritabani));
             VT.Baglanti_Metni();
             
         }

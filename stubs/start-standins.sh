@@ -30,6 +30,7 @@ XVFB_PID=
 if [ -z "${DISPLAY:-}" ]; then
     n=77
     while [ -e /tmp/.X$n-lock ]; do n=$((n + 1)); done
+    rm -f /tmp/.X11-unix/X$n   # left by a screen that has just ended: it would pass the wait below
     Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp > "$run/xvfb.log" 2>&1 &
     XVFB_PID=$!
     export DISPLAY=:$n

@@ -9,6 +9,7 @@ SQL_DATA=$(mktemp -d)
 KALEM_STATE=$(mktemp)
 export SQL_DATA KALEM_STATE
 source stubs/start-standins.sh || { echo "0 passed, 1 failed"; exit 1; }
+rm -f "$root/.run/tests.xml"
 cd tests/EVMETO.Tests/bin/Debug/net48
 MONO_IOMAP=all LANG=tr_TR.UTF-8 LD_PRELOAD="$MODEM_PRELOAD" \
     mono xunit.console.exe EVMETO.Tests.dll -noshadow -noappdomain -xml "$root/.run/tests.xml" "$@"

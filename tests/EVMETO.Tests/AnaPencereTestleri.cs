@@ -1,5 +1,7 @@
+using System;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,6 +20,25 @@ namespace EVMETO.Tests
         {
             AnaFrm Ana = Ortam.AnaPencere();
             Assert.EndsWith(" - Merkez Güvenlik", Ana.Lbl_Sirket.Text);
+        }
+
+        [Fact]
+        public void DurumCubugu_SaatVeHaberlesmeSimgesiDegisir()
+        {
+            var Ana = new AnaFrm();
+            try
+            {
+                Ana.Show();
+                ComFile.Haberlesme_Var = true;
+                Ortam.Bekle(() => Ortam.Al<PictureBox>(Ana, "Img_BaglantiVar_1").Visible, "first image");
+                Ortam.Bekle(() => Ortam.Al<PictureBox>(Ana, "Img_BaglantiVar_2").Visible, "second image");
+                Assert.StartsWith(DateTime.Today.ToString("d"), Ortam.Al<Label>(Ana, "Lbl_Saat").Text);
+            }
+            finally
+            {
+                ComFile.Haberlesme_Var = false;
+                Ortam.Al<Thread>(Ana, "Thr_Hab").Abort();
+            }
         }
 
         [Fact]
@@ -54,6 +75,11 @@ namespace EVMETO.Tests
             Assert.Equal("gizli", Ortam.Ayar("GND.XML", "Şifre"));
             Assert.Equal("0", Ortam.Ayar("GND.XML", "Veritabanı"));
             Assert.Equal(@"Data Source=localhost\YEDEK;Initial Catalog=ARSIV;Uid=denetci;Pwd=gizli", VT.Baglanti());
+
+            // The server's default instance: no instance name, and no backslash after the server.
+            Ortam.Al<TextBox>(Frm, "Txt_Instance").Text = "";
+            Ortam.Tikla(Frm, "Btn_Kaydet_Click");
+            Assert.Equal("Data Source=localhost;Initial Catalog=ARSIV;Uid=denetci;Pwd=gizli", VT.Baglanti());
             Ortam.Hazirla();
         }
 
@@ -89,10 +115,17 @@ namespace EVMETO.Tests
         }
 
         [Fact]
-        public void Cikis_HayirCevabindaProgramAcikKalir()
+        public void Cikis_HaberlesmeSurerkenVeHayirCevabindaProgramAcikKalir()
         {
             AnaFrm Ana = Ortam.AnaPencere();
             Ortam.Yanit = DialogResult.No;
+            ComFile.Haberlesme_Var = true;
+            try { Ortam.Tikla(Ana, "Menu_Cikis_Click"); }
+            finally { ComFile.Haberlesme_Var = false; }
+            Assert.Equal("Şuan haberleşme var lütfen daha sonra deneyin", Ortam.Mesaj());
+            Assert.True(Ana.Visible);
+
+            Ortam.Mesajlar.Clear();
             Ortam.Tikla(Ana, "Menu_Cikis_Click");
             Assert.Equal("Programı kapatmak istediğinize emin misiniz?", Ortam.Mesaj());
             Assert.True(Ana.Visible);

@@ -23,6 +23,20 @@ namespace EVMETO.Tests
         }
 
         static string Metin(object Frm, string Kutu) => Ortam.Al<Control>(Frm, Kutu).Text;
+
+        static string Resim(string Ad)
+        {
+            string Yol = Path.Combine(Path.GetTempPath(), Ad + ".png");
+            using (var b = new Bitmap(8, 8)) b.Save(Yol, ImageFormat.Png);
+            return Yol;
+        }
+
+        /// <summary>What a double click on the picture and the file dialog leave for a new record.</summary>
+        static void ResimSec(object Frm, string Yol)
+        {
+            Ortam.Yaz(Frm, "Resim_Kaydet", true);
+            Ortam.Yaz(Frm, "Resim_Adres", Yol);
+        }
         static void Gir(object Frm, string Kutu, string Deger) => Ortam.Al<Control>(Frm, Kutu).Text = Deger;
 
         [Fact]
@@ -100,27 +114,29 @@ namespace EVMETO.Tests
         [Fact]
         public void GuvenlikGorevlisi_ResmiyleEklerDegistirirSiler()
         {
-            string Resim = Path.Combine(Path.GetTempPath(), "gorevli.png");
-            using (var b = new Bitmap(8, 8)) b.Save(Resim, ImageFormat.Png);
+            string Resim = ButonYonetimiTestleri.Resim("gorevli");
             var Frm = Ortam.Menu<GuvenlikGorevliFrm>(Ana, "Menu_GuvenlikGorevlisi_Click", "GucenlikGorevli_Frm");
 
             Ortam.Tikla(Frm, "Btn_GYeni_Click");
             Gir(Frm, "Txt_Isim", "Ali Yılmaz"); Gir(Frm, "Txt_Adres", "Çiçek Sok. 3"); Gir(Frm, "Txt_Telefon", "(532) 111-22-33");
             Gir(Frm, "Txt_Anahtarlik", "0A0B0C01"); Gir(Frm, "Txt_Sicil", "S-17");
-            // What a double click on the photo and the file dialog leave for a new record.
-            Ortam.Yaz(Frm, "Resim_Kaydet", true);
-            Ortam.Yaz(Frm, "Resim_Adres", Resim);
+            ResimSec(Frm, Resim);
             Ortam.Tikla(Frm, "Btn_GKaydet_Click");
             Assert.Equal("Ali Yılmaz|Çiçek Sok. 3|(532) 111-22-33|0A0B0C01|S-17|" + Resim,
                 string.Join("|", Ortam.Sorgu("SELECT ISIM, ADRES, TELEFON, ANAHTARLIKID, SICIL, RESIM FROM GUVENLIK WHERE SICIL='S-17'").Single()));
             Assert.NotNull(Ortam.Al<PictureBox>(Frm, "Img_Guvenlik").Image);
+
+            // A photo picked for a new record that is cancelled stays out of the next change.
+            Ortam.Tikla(Frm, "Btn_GYeni_Click");
+            ResimSec(Frm, ButonYonetimiTestleri.Resim("iptal"));
+            Ortam.Tikla(Frm, "Btn_GIptal_Click");
 
             // A second record, so that the one made here is not the last one deleted.
             Ortam.Uygula("INSERT INTO GUVENLIK (ISIM) VALUES ('Veli')");
             Ortam.Tikla(Frm, "Btn_GDegistir_Click");
             Gir(Frm, "Txt_Telefon", "(532) 999-88-77");
             Ortam.Tikla(Frm, "Btn_GKaydet_Click");
-            Assert.Equal("(532) 999-88-77", Ortam.Sorgu("SELECT TELEFON FROM GUVENLIK WHERE SICIL='S-17'").Single()[0]);
+            Assert.Equal("(532) 999-88-77|" + Resim, string.Join("|", Ortam.Sorgu("SELECT TELEFON, RESIM FROM GUVENLIK WHERE SICIL='S-17'").Single()));
 
             Ortam.Tikla(Frm, "Btn_Liste_Click");
             Assert.Contains("Ali Yılmaz|Çiçek Sok. 3|(532) 999-88-77|0A0B0C01|S-17", Ortam.Onizleme(Ana)[0]);
@@ -141,12 +157,17 @@ namespace EVMETO.Tests
             Assert.Equal("Hasan Demir|Liman Yolu 9|(533) 444-55-66|0A0B0F01|S-40|E",
                 string.Join("|", Ortam.Sorgu("SELECT ISIM, ADRES, TELEFON, ANAHTARLIKID, SICIL, EHLIYET FROM SOFOR WHERE SICIL='S-40'").Single()));
 
+            // A picture picked for a new driver that is cancelled stays out of the next change.
+            Ortam.Tikla(Frm, "Btn_Yeni_Click");
+            ResimSec(Frm, Resim("iptal"));
+            Ortam.Tikla(Frm, "Btn_Iptal_Click");
+
             // A second record, so that the one made here is not the last one deleted.
             Ortam.Uygula("INSERT INTO SOFOR (ISIM) VALUES ('Yedek')");
             Ortam.Tikla(Frm, "Btn_Degistir_Click");
             Gir(Frm, "Txt_Isim", "Hasan Demirci");
             Ortam.Tikla(Frm, "Btn_Kaydet_Click");
-            Assert.Equal("Hasan Demirci", Ortam.Sorgu("SELECT ISIM FROM SOFOR WHERE SICIL='S-40'").Single()[0]);
+            Assert.Equal("Hasan Demirci|", string.Join("|", Ortam.Sorgu("SELECT ISIM, RESIM FROM SOFOR WHERE SICIL='S-40'").Single()));
 
             Ortam.Tikla(Frm, "Btn_Liste_Click");
             Assert.Contains("Hasan Demirci|Liman Yolu 9", Ortam.Onizleme(Ana)[0]);
@@ -154,6 +175,22 @@ namespace EVMETO.Tests
             Ortam.Tikla(Frm, "Btn_IlkKayit_Click");
             Ortam.Tikla(Frm, "Btn_Sil_Click");
             Assert.Equal("Yedek", Ortam.Sorgu("SELECT ISIM FROM SOFOR").Single()[0]);
+        }
+
+        [Fact]
+        public void BosListede_ResimSecmeVeSilmeKayitsizAtlanir()
+        {
+            var Gorevli = Ortam.Menu<GuvenlikGorevliFrm>(Ana, "Menu_GuvenlikGorevlisi_Click", "GucenlikGorevli_Frm");
+            var Sofor = Ortam.Menu<SoforFrm>(Ana, "Menu_Sofor_Click", "Sofor_Frm");
+            foreach (Form Frm in new Form[] { Gorevli, Sofor })
+            {
+                Ortam.Al<OpenFileDialog>(Frm, "OpenFile_Resim").FileName = Resim("bos");
+                Ortam.DiyalogYanit = DialogResult.OK;
+                Ortam.Tikla(Frm, "Img_Guvenlik_DoubleClick");
+                Ortam.DiyalogYanit = DialogResult.Cancel;
+            }
+            Ortam.Tikla(Gorevli, "Menu_ResmiSil_Click");
+            Assert.Equal("", Ortam.Mesaj());
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.IO.Ports;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -45,6 +46,16 @@ namespace EVMETO.Tests
             Assert.Equal("/dev/ttyUSB0", Ortam.Ayar("GND.XML", "Port Name"));
             Assert.Contains("Haberleşme yuvası /dev/ttyUSB0 Üzerinde Bulundu", Ortam.Al<ListBox>(Ana, "List_Aciklama").Items[0].ToString());
             Assert.False(Frm.Visible);
+
+            // Cancelled while a port is open: that port is closed, so trying again finds the cradle.
+            Ortam.Menu<BaglanFrm>(Ana, "Menu_Baglan_Click", "Baglan_Frm");
+            var Port = Ortam.Al<SerialPort>(Frm, "Port");
+            DateTime Son = DateTime.Now.AddSeconds(10);
+            while (!Port.IsOpen) { Application.DoEvents(); Assert.True(DateTime.Now < Son, "port open"); }
+            Ortam.Tikla(Frm, "Btn_Iptal_Click");
+            Ortam.Tikla(Frm, "Btn_Iptal_Click");
+            Ortam.Bekle(Frm, "Thr_Func_Arama");
+            Assert.Contains("Haberleşme yuvası /dev/ttyUSB0 Üzerinde Bulundu", Ortam.Al<ListBox>(Ana, "List_Aciklama").Items[0].ToString());
         }
 
         [Fact]
@@ -56,6 +67,8 @@ namespace EVMETO.Tests
             Ortam.Tikla(Frm, "Btn_PortAc_Click");
             Assert.Equal("Port Açıldı", Frm.Lbl_Aciklama.Text);
             Assert.Equal(2.1f, ComFile.VersiyonNo);
+            Assert.True(ComFile.Port_Kapat());
+            Assert.False(ComFile.Port_Kapat());
         }
 
         [Fact]
@@ -98,6 +111,7 @@ namespace EVMETO.Tests
                 "record 0A0B0D02 " + Bugun + " 09:35");  // a point in driver mode
             var Frm = Ortam.Menu<KayitAlFrm>(Ana, "Menu_KayitAl_Click", "KayitAl_Frm");
             Ortam.Tikla(Frm, "Btn_KayitAl_Click");
+            Ortam.Tikla(Frm, "Btn_KayitAl_Click");   // a second click during the download
             Ortam.Bekle(Frm);
 
             Assert.Equal(new[]
@@ -114,6 +128,21 @@ namespace EVMETO.Tests
             Assert.Contains("Tüm Kayıtları Silindi", Ortam.Mesaj());
             Assert.Equal(0, KayitSayisi());
             Assert.StartsWith(DateTime.Now.ToString("d"), ComFile.Saat_Oku());
+        }
+
+        [Fact]
+        public void KayitAl_KayitSayisiOkunamazsaHaberlesmeBiter()
+        {
+            ComFile.Port_Ac();
+            ComFile.Versiyon_Oku();
+            Ortam.Kalem("version 1.8");   // the reader now answers only the old command set
+            var Frm = Ortam.Menu<KayitAlFrm>(Ana, "Menu_KayitAl_Click", "KayitAl_Frm");
+            Ortam.Tikla(Frm, "Btn_KayitAl_Click");
+            Ortam.Bekle(Frm);
+            Assert.Equal("Kayıt Sayısı Okunamadı", Ortam.Al<Label>(Frm, "Lbl_Baslik").Text);
+            Assert.False(ComFile.Haberlesme_Var);
+            Ortam.Kalem("version 2.1");
+            ComFile.Versiyon_Oku();
         }
 
         [Fact]
@@ -149,8 +178,10 @@ namespace EVMETO.Tests
         {
             var Ogret = Ortam.Menu<ButonOgretFrm>(Ana, "Menu_ButonOgret_Click", "ButonOgret_Frm");
             Ortam.Tikla(Ogret, "Btn_ButonOgret_Click");
+            Ortam.Tikla(Ogret, "Btn_ButonOgret_Click");   // a second click during the pass
             Ortam.Bekle(Ogret);
             Assert.Equal("5 Adet Buton dan 5 Adet Öğretildi", Ogret.Lbl_Aciklama.Text);
+            Assert.Single(Ortam.Al<ListBox>(Ana, "List_Aciklama").Items.Cast<string>(), m => m.EndsWith("Öğretildi") && m.Contains("Adet"));
 
             var Liste = Ortam.Menu<ButonListesiFrm>(Ana, "Menu_ButonListesi_Click", "ButonListesi_Frm");
             Ortam.Tikla(Liste, "Btn_ButonListesi_Click");

@@ -21,12 +21,16 @@ namespace EVMETO.Tests
     {
         public static readonly List<string> Mesajlar = new List<string>();
         public static DialogResult Yanit = DialogResult.Yes;
+        /// <summary>The answer to the next dialog that is not a message box (then Cancel again).</summary>
+        public static DialogResult DiyalogYanit = DialogResult.Cancel;
         /// <summary>The last dialog (not a message box) that was answered.</summary>
         public static Form SonDiyalog;
         static readonly string Dizin = Application.StartupPath;
 
         static Ortam()
         {
+            // As under a debugger on Windows: a control touched from another thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             // Message boxes (and the dialogs a test names) are answered from this thread, as a
             // user would, so that the program's modal calls return.
             var Kapatici = new Thread(() =>
@@ -43,7 +47,8 @@ namespace EVMETO.Tests
                         FieldInfo Metin = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         lock (Mesajlar) Mesajlar.Add(Metin != null ? (string)Metin.GetValue(f) : f.GetType().Name);
                         if (Metin == null) SonDiyalog = f;
-                        DialogResult Cevap = Metin != null ? Yanit : DialogResult.Cancel;
+                        DialogResult Cevap = Metin != null ? Yanit : DiyalogYanit;
+                        if (Metin == null) DiyalogYanit = DialogResult.Cancel;
                         f.BeginInvoke(new Action(() => f.DialogResult = Cevap));
                     }
                 }
@@ -60,6 +65,7 @@ namespace EVMETO.Tests
             VT.Baglanti_Metni();
             lock (Mesajlar) Mesajlar.Clear();
             Yanit = DialogResult.Yes;
+            DiyalogYanit = DialogResult.Cancel;
         }
 
         public static string Mesaj()
@@ -110,6 +116,7 @@ namespace EVMETO.Tests
             // The worker writes to the forms directly; under Mono that waits for this thread's
             // message loop, so the loop runs while waiting.
             Thread t = Al<Thread>(Nesne, Alan);
+            Assert.True(Control.CheckForIllegalCrossThreadCalls, "cross-thread checks were turned off");
             DateTime Son = DateTime.Now.AddSeconds(60);
             while (!t.Join(20))
             {
@@ -121,6 +128,7 @@ namespace EVMETO.Tests
         /// <summary>Waits, running the message loop, until the condition holds.</summary>
         public static void Bekle(Func<bool> Kosul, string Ne)
         {
+            Assert.True(Control.CheckForIllegalCrossThreadCalls, "cross-thread checks were turned off");
             DateTime Son = DateTime.Now.AddSeconds(30);
             while (!Kosul())
             {
@@ -187,8 +195,10 @@ namespace EVMETO.Tests
         public static void VeritabaniOlustur()
         {
             var Frm = new VeriTabaniFrm();
+            Frm.Show();
             Tikla(Frm, "Btn_VeriTabaniOlustur_Click");
             Bekle(Frm);
+            Frm.Close();
             Assert.Contains("Veritabanı Oluşturuldu", Mesaj());
         }
 

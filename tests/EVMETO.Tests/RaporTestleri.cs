@@ -40,6 +40,18 @@ namespace EVMETO.Tests
                 Kart, DateTime.Today.AddDays(Gun), Saat, Guvenlik, Nokta, Tip, Bolge));
         }
 
+        /// <summary>
+        /// The report once more after one that a database error stopped (the table was gone for
+        /// that click): the shared connection must not stay open.
+        /// </summary>
+        static void HatadanSonraListele(object Frm)
+        {
+            Ortam.Uygula("ALTER TABLE KAYITLAR RENAME TO KAYITLAR_YOK");
+            try { Assert.ThrowsAny<Exception>(() => Ortam.Tikla(Frm, "Btn_Listele_Click")); }
+            finally { Ortam.Uygula("ALTER TABLE KAYITLAR_YOK RENAME TO KAYITLAR"); }
+            Ortam.Tikla(Frm, "Btn_Listele_Click");
+        }
+
         /// <summary>The chosen column of each preview row (0 guard, 1 point, 2 time, 3 type, 4 region).</summary>
         string[] Sutun(int i) => Ortam.Onizleme(Ana).Select(r => r.Split('|')[i]).ToArray();
 
@@ -47,7 +59,7 @@ namespace EVMETO.Tests
         public void GuvenlikGorevliRaporu_TumGorevlilerVeSeciliGorevli()
         {
             var Frm = Ortam.Menu<GuvenlikGorevliRprFrm>(Ana, "Menu_GuvenlikGorevliRpr_Click", "GuvenlikGorevliRpr_Frm");
-            Ortam.Tikla(Frm, "Btn_Listele_Click");
+            HatadanSonraListele(Frm);
             Assert.Equal(new[] { "Göreve Başlama Saati", "Ana Kapı", "Yangın", "Otopark", "Göreve Başlama Saati", "Ana Kapı", "Yangın", "Yangın" }, Sutun(1));
 
             Ortam.Al<RadioButton>(Frm, "Rdb_SeciliGörevli").Checked = true;
@@ -61,7 +73,7 @@ namespace EVMETO.Tests
         public void GuvenlikNoktasiRaporu_TumNoktalarVeSeciliNokta()
         {
             var Frm = Ortam.Menu<GuvenlikNoktaRprFrm>(Ana, "Menu_GuvenlikNoktasiRpr_Click", "GuvenlikNoktaRpr_Frm");
-            Ortam.Tikla(Frm, "Btn_Listele_Click");
+            HatadanSonraListele(Frm);
             Assert.Equal(new[] { "Ana Kapı", "Otopark", "Ana Kapı" }, Sutun(1));
 
             Ortam.Al<RadioButton>(Frm, "Rdb_SeciliNokta").Checked = true;
@@ -98,17 +110,25 @@ namespace EVMETO.Tests
             var Frm = Ortam.Menu<SoforRprFrm>(Ana, "Menu_SoforRpr_Click", "SoforRpr_Frm");
             Ortam.Al<RadioButton>(Frm, "Rdb_SeciliGörevli").Checked = true;
             Ortam.Al<ComboBox>(Frm, "Cmb_Gorevli").Text = "Hasan";
-            Ortam.Tikla(Frm, "Btn_Listele_Click");
+            HatadanSonraListele(Frm);
             Assert.Equal(new[] { "Hasan|Hasan" }, Ortam.Onizleme(Ana).Select(r => string.Join("|", r.Split('|').Take(2))));
         }
 
         [Fact]
-        public void VardiyaPerformans_NoktalarArasiSureleri()
+        public void VardiyaPerformans_SeciliVardiyaninNoktalarArasiSureleri()
         {
+            // Ali's second shift of the day, after Veli's.
+            Kayit("0A0B0C01", "13:00", "Ali", "Ali", 1, "");
+            Kayit("0A0B0D02", "13:05", "Ali", "Otopark", 2, "Bina B");
+            Kayit("0A0B0D01", "13:30", "Ali", "Ana Kapı", 2, "Bina A");
             var Frm = Ortam.Menu<VardiyaPerformansRprFrm>(Ana, "Menu_VardiyaPerformansRpr_Click", "VardiyaPerformansRpr_Frm");
             Ortam.Al<ComboBox>(Frm, "Cmb_Gorevli").Text = "Ali";
             ListBox Vardiyalar = Ortam.Al<ListBox>(Frm, "List_Vardiya");
-            Assert.Equal(DateTime.Today.AddHours(8).ToString(), Vardiyalar.Items.Cast<string>().Single());
+            Assert.Equal(new[] { DateTime.Today.AddHours(8).ToString(), DateTime.Today.AddHours(13).ToString() }, Vardiyalar.Items.Cast<string>());
+            Vardiyalar.SelectedIndex = 1;
+            Ortam.Tikla(Frm, "Btn_Listele_Click");
+            Assert.Equal("Otopark|Ana Kapı|00:25", string.Join("|", Ortam.Sorgu("SELECT NOKTA, SONNOKTA, FARK FROM TVARDIYARPR").Single()));
+
             Vardiyalar.SelectedIndex = 0;
             Ortam.Tikla(Frm, "Btn_Listele_Click");
 

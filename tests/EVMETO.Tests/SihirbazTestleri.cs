@@ -69,10 +69,20 @@ namespace EVMETO.Tests
         }
 
         [Fact]
-        public void Sayfa3_VeritabaniTestiBaglanir()
+        public void Sayfa3_VeritabaniTestiBaglanirOlusturmaHatasiBildirilir()
         {
-            Ortam.Tikla(new Sihirbaz_3_Frm(), "Btn_Test_Click");
+            var Frm = new Sihirbaz_3_Frm();
+            Frm.Show();
+            Ortam.Tikla(Frm, "Btn_Test_Click");
             Assert.Equal("Bağlantı Başarılı", Ortam.Mesaj());
+
+            // A name that the stand-in does not hold runs the scripts, whose database exists.
+            Gir<TextBox>(Frm, "Txt_Veritabani", "YOK");
+            Ortam.Tikla(Frm, "Btn_VeriTabaniOlustur_Click");
+            Ortam.Bekle(Frm);
+            Assert.EndsWith("Veritabanı Oluşturulamadı", Ortam.Mesaj());
+            Assert.Equal("YOK", Ortam.Ayar("GND.XML", "SQLVeritabanı"));
+            Frm.Close();
         }
 
         [Fact]
@@ -84,6 +94,17 @@ namespace EVMETO.Tests
             Ortam.Tikla(Frm, "Btn_Iptal_Click");
             Ortam.Bekle(Frm, "Thr_Func_Arama");
             Assert.Equal("Kalem /dev/ttyUSB0 Üzerinde Bulundu", Ortam.Al<Label>(Frm, "Lbl_Port").Text);
+
+            // Cancelled while a port is open: that port is closed, so the next scan finds the pen.
+            var Port = Ortam.Al<System.IO.Ports.SerialPort>(Frm, "Port");
+            Ortam.Tikla(Frm, "Btn_Iptal_Click");
+            DateTime Son = DateTime.Now.AddSeconds(10);
+            while (!Port.IsOpen) { Application.DoEvents(); Assert.True(DateTime.Now < Son, "port open"); }
+            Ortam.Tikla(Frm, "Btn_Iptal_Click");
+            Ortam.Tikla(Frm, "Btn_Iptal_Click");
+            Ortam.Bekle(Frm, "Thr_Func_Arama");
+            Assert.Equal("Kalem /dev/ttyUSB0 Üzerinde Bulundu", Ortam.Al<Label>(Frm, "Lbl_Port").Text);
+
             Ortam.Tikla(Frm, "Btn_Ileri_Click");
             Assert.Equal("/dev/ttyUSB0", Ortam.Ayar("GND.XML", "Port Name"));
             Frm.Close();
@@ -137,18 +158,21 @@ namespace EVMETO.Tests
             Ortam.Uygula("INSERT INTO GUVENLIK (ISIM, ANAHTARLIKID) VALUES ('Ali', '0A0B0C01')");
             Ortam.Uygula("INSERT INTO NOKTA (NOKTA, NOKTAID, BOLGE) VALUES ('Ana Kapı', '0A0B0D01', 'Bina A')");
             var Frm = new Sihirbaz_7_Frm();
+            Frm.Show();
             Ortam.Tikla(Frm, "Btn_ButonOgret_Click");
             Ortam.Bekle(Frm);
             Assert.Equal("2 Adet Buton dan 2 Adet Öğretildi", Ortam.Al<Label>(Frm, "Lbl_Aciklama").Text);
             Assert.Equal("0A0B0D01", ComFile.ID_Oku(2));
+            Frm.Close();
         }
 
         [Fact]
-        public void Sayfa8_KalemSaatiniAyarlar()
+        public void Sayfa8_KalemSaatiniAyarlarIleriyleKapanir()
         {
             var Frm = new Sihirbaz_8_Frm();
             try
             {
+                Frm.Show();
                 Ortam.Al<DateTimePicker>(Frm, "Txt_Tarih").Value = new DateTime(2026, 1, 2);
                 Gir<MaskedTextBox>(Frm, "Txt_Saat", "0630");
                 Ortam.Tikla(Frm, "Btn_SaatTarihYaz_Click");
@@ -156,6 +180,12 @@ namespace EVMETO.Tests
                 Ortam.Bekle(() => Aciklama.Text == "Tarih - Saat Değiştirildi", "clock set");
                 Ortam.Tikla(Frm, "Btn_SaatTarihOku_Click");
                 Ortam.Bekle(() => Aciklama.Text.StartsWith(new DateTime(2026, 1, 2).ToString("d") + " 06:30"), "clock read");
+
+                // Page 9 opens and, once it is done, both pages close and the polling stops.
+                Ortam.Tikla(Frm, "Btn_Ileri_Click");
+                Assert.True(Ortam.SonDiyalog is Sihirbaz_9_Frm && Ortam.SonDiyalog.IsDisposed);
+                Assert.True(Frm.IsDisposed);
+                Assert.True(Ortam.Al<Thread>(Frm, "Thr_Hab").Join(5000));
             }
             finally
             {
@@ -168,10 +198,12 @@ namespace EVMETO.Tests
         {
             Ortam.Kalem("version 2.1", "record 0A0B0D01 2026-12-01 08:05");
             var Frm = new Sihirbaz_9_Frm();
+            Frm.Show();
             Ortam.Tikla(Frm, "Btn_KayitSifirla_Click");
             Ortam.Bekle(Frm, "Thr_Hab");
             Assert.Equal("Tüm Kayıtlar Silindi", Ortam.Al<Label>(Frm, "Lbl_Aciklama").Text);
             Assert.Equal(0, ComFile.Kayit_Sayisi_Oku());
+            Frm.Close();
         }
     }
 }
