@@ -57,9 +57,16 @@ namespace EVMETO.Tests
         [Fact]
         public void VeritabaniOlustur_DokuzTabloyuKurarVeVarOlaniBildirir()
         {
-            // The database of GND.XML is removed from the stand-in's data folder first.
+            // The database of GND.XML is removed from the stand-in's data folder first. Connections
+            // that the client pooled before may still be open on it, so none is kept, and the
+            // program reaches the server by its port, under a connection text of its own.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             System.Data.SqlClient.SqlConnection.ClearAllPools();
             File.Delete(Path.Combine(Environment.GetEnvironmentVariable("SQL_DATA"), Ortam.Ayar("GND.XML", "SQLVeritabanı") + ".db"));
+            XMLFile.XML_Deger_Yaz("GND.xml", "Text='Server'", "Value", "127.0.0.1,14330");
+            XMLFile.XML_Deger_Yaz("GND.xml", "Text='Instance'", "Value", "");
+            VT.Baglanti_Metni();
             Ortam.VeritabaniOlustur();
             foreach (string Tablo in Ortam.Tablolar)
                 Assert.Empty(Ortam.Sorgu("SELECT * FROM " + Tablo));
