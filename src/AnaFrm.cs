@@ -21,7 +21,7 @@ namespace EVMETO
         KalemDurumFrm KalemDurum_Frm;
 
         GuvenlikNoktasiFrm GuvenlikNoktasi_Frm;
-        GuvenlikGorevliFrm GucenlikGorevli_Frm;
+        GuvenlikGorevliFrm GuvenlikGorevli_Frm;
         TurFrm Tur_Frm;
         OlayFrm Olay_Frm;
         SoforFrm Sofor_Frm;
@@ -65,9 +65,7 @@ namespace EVMETO
             // a real, non-empty value came back.
             if (Isletme != "" && Isletme != "Dosya Bulunamadı" && Isletme != "Kayıt Bulunamadı")
             {
-                // The value is read from the file a second time here instead of using Isletme.
-                // Both reads target the same entry.
-                Lbl_Sirket.Text = Lbl_Sirket.Text + " - " + XMLFile.XML_Deger_Oku("SOLNOTIA.XML", "Text='İşletme Adı'", "Value", 0);
+                Lbl_Sirket.Text = Lbl_Sirket.Text + " - " + Isletme;
             }
 
             // A stored database name of exactly "master" is cleared to an empty value before the
@@ -202,7 +200,7 @@ namespace EVMETO
             }
 
             if (GuvenlikNoktasi_Frm != null) GuvenlikNoktasi_Frm.Hide();
-            if (GucenlikGorevli_Frm != null) GucenlikGorevli_Frm.Hide();
+            if (GuvenlikGorevli_Frm != null) GuvenlikGorevli_Frm.Hide();
             if (Tur_Frm != null) Tur_Frm.Hide();
             if (Olay_Frm != null) Olay_Frm.Hide();
             if (Sofor_Frm != null) Sofor_Frm.Hide();
@@ -561,21 +559,21 @@ namespace EVMETO
         private void Menu_GuvenlikGorevlisi_Click(object sender, EventArgs e)
         {
             Form_Gizle();
-            if (GucenlikGorevli_Frm == null)
+            if (GuvenlikGorevli_Frm == null)
             {
-                GucenlikGorevli_Frm = new GuvenlikGorevliFrm(this);
-                GucenlikGorevli_Frm.MdiParent = this;
-                GucenlikGorevli_Frm.Parent = Pnl_Merkez;
-                GucenlikGorevli_Frm.Left = Pnl_Merkez.Width / 2 - GucenlikGorevli_Frm.Width / 2;
-                GucenlikGorevli_Frm.Top = Pnl_Merkez.Height / 2 - GucenlikGorevli_Frm.Height / 2;
-                GucenlikGorevli_Frm.Show();
+                GuvenlikGorevli_Frm = new GuvenlikGorevliFrm(this);
+                GuvenlikGorevli_Frm.MdiParent = this;
+                GuvenlikGorevli_Frm.Parent = Pnl_Merkez;
+                GuvenlikGorevli_Frm.Left = Pnl_Merkez.Width / 2 - GuvenlikGorevli_Frm.Width / 2;
+                GuvenlikGorevli_Frm.Top = Pnl_Merkez.Height / 2 - GuvenlikGorevli_Frm.Height / 2;
+                GuvenlikGorevli_Frm.Show();
             }
             else
             {
-                GucenlikGorevli_Frm.Show();
-                GucenlikGorevli_Frm.Left = Pnl_Merkez.Width / 2 - GucenlikGorevli_Frm.Width / 2;
-                GucenlikGorevli_Frm.Top = Pnl_Merkez.Height / 2 - GucenlikGorevli_Frm.Height / 2;
-                GucenlikGorevli_Frm.Guncelle();
+                GuvenlikGorevli_Frm.Show();
+                GuvenlikGorevli_Frm.Left = Pnl_Merkez.Width / 2 - GuvenlikGorevli_Frm.Width / 2;
+                GuvenlikGorevli_Frm.Top = Pnl_Merkez.Height / 2 - GuvenlikGorevli_Frm.Height / 2;
+                GuvenlikGorevli_Frm.Guncelle();
             }
             Img_Logo.SendToBack();
             Img_Kalem.SendToBack();
@@ -1050,8 +1048,8 @@ namespace EVMETO
         private void Menu_SolnotiaHakkinda_Click(object sender, EventArgs e)
         {
             // Shown modally, so the main window is blocked until the dialog is closed.
-            SOLNOTIAHakkindaFrm GHF = new SOLNOTIAHakkindaFrm();
-            GHF.ShowDialog();
+            SOLNOTIAHakkindaFrm Hakkinda_Frm = new SOLNOTIAHakkindaFrm();
+            Hakkinda_Frm.ShowDialog();
         }
         //============================================================
         private void AnaFrm_Load(object sender, EventArgs e)

@@ -143,14 +143,12 @@ namespace EVMETO
 			
 			string Gelen;
 			
-           bool Stat = Port_Ac();
-           if (!Stat) return;
+           if (!Port_Ac()) return;
 			
 			Gelen = ComFile.ID_Tanit();
 			// A read failure is detected only by this exact text. Any other reply, even an empty
 			// one, is treated as an ID.
-			Stat = !(Gelen == "Okunamadı");
-			if(!Stat)
+			if(Gelen == "Okunamadı")
 			{
 				Lbl_Aciklama.Text = "ID Okunamadı";
 				return;

@@ -432,10 +432,10 @@ namespace EVMETO
             {
                 // The count arrives big-endian in bytes 9 and 10: 0x01, 0x2C gives 300. -1 means
                 // the exchange failed, never a count.
-                int Carpan = Port_Msg_Oku[9];
-                Carpan = Carpan * 256;
-                Carpan = Carpan + Port_Msg_Oku[10];
-                return Carpan;
+                int Sayi = Port_Msg_Oku[9];
+                Sayi = Sayi * 256;
+                Sayi = Sayi + Port_Msg_Oku[10];
+                return Sayi;
             }
             else
                 return -1;  

@@ -17,9 +17,9 @@ using System.Collections.Generic;
 
 namespace EVMETO
 {
-	public class BaglanFrm : Form			//Otomatik Haberleme Yuvasý Tarama Formu
+	public class BaglanFrm : Form			//Otomatik Haberleşme Yuvası Tarama Formu
 	{		
-		#region Deðiþkenler
+		#region Değişkenler
 
 		private string Aciklama;
 		private System.Windows.Forms.Label		Lbl_Port;
@@ -33,7 +33,7 @@ namespace EVMETO
 
 		private Thread					Thr_Func_Arama	            = null;
 
-		//Com Portu Ýle Ýlgili Deðiþkenler
+		//Com Portu İle İlgili Değişkenler
 
 		private SerialPort				Port		                = new SerialPort();
 
@@ -47,7 +47,7 @@ namespace EVMETO
 
 		#endregion
 
-		#region Form Kodlarý
+		#region Form Kodları
 
 		public BaglanFrm(AnaFrm _AnaFrm)
 		{
@@ -61,7 +61,7 @@ namespace EVMETO
 
 		#endregion
 
-        #region Port Fonksiyonlarý
+        #region Port Fonksiyonları
 
 		/// <summary>
 		/// Returns false without changing any settings if the port is already open.
@@ -179,7 +179,7 @@ namespace EVMETO
 
         #endregion
 
-        #region Thread Fonksiyonlarý
+        #region Thread Fonksiyonları
 
 		public void ThrFunc_Arama()
 		{
@@ -272,7 +272,7 @@ namespace EVMETO
         
 		#endregion
 
-        #region Baðlan1 Form Fonksiyonlarý
+        #region Bağlan Form Fonksiyonları
 
 		private void Btn_Iptal_Click(object sender, EventArgs e)
 		{
@@ -437,7 +437,7 @@ namespace EVMETO
 
     public class Sihirbaz_7_Frm : Form
     {
-        #region Deðiþkenler
+        #region Değişkenler
 
         private System.Windows.Forms.Panel Pnl_Baslik;
         private System.Windows.Forms.PictureBox Img_Sihirbaz;
@@ -459,14 +459,14 @@ namespace EVMETO
 
         #endregion
 
-        #region Form Kodlarý
+        #region Form Kodları
         public Sihirbaz_7_Frm()
         {
             InitializeComponent();
         }
         #endregion
 
-        #region Thread Fonksiyonlarý
+        #region Thread Fonksiyonları
 
         private bool Port_Ac()
         {
@@ -488,7 +488,7 @@ namespace EVMETO
         /// </summary>
         public void ThrFunc_ButonOgret()
         {
-            int Tekerrur = 0;
+            int Sayac = 0;
 
             if (!Port_Ac()) return;
 
@@ -525,7 +525,7 @@ namespace EVMETO
             {
                 // Only IDs for which ID_Ogret returns true are counted, and that count is the
                 // "taught" total reported at the end.
-                if (ComFile.ID_Ogret(Liste_TOMID[i].ButonID, i + 1)) Tekerrur++;
+                if (ComFile.ID_Ogret(Liste_TOMID[i].ButonID, i + 1)) Sayac++;
 
                 Invoke(new MethodInvoker(delegate
                 {
@@ -538,14 +538,14 @@ namespace EVMETO
             Invoke(new MethodInvoker(delegate
             {
                 Progres.Value = 0;
-                Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() +" Adet Buton dan "+ Tekerrur.ToString() + " Adet Öğretildi";
+                Lbl_Aciklama.Text = Liste_TOMID.Count.ToString() +" Adet Buton dan "+ Sayac.ToString() + " Adet Öğretildi";
             }));
             ComFile.Haberlesme_Var      = false;
         }
 
         #endregion
 
-        #region Form Fonksiyonlarý
+        #region Form Fonksiyonları
 
         private void Btn_ButonOgret_Click(object sender, EventArgs e)
         {

@@ -65,23 +65,21 @@ namespace EVMETO
             string str_Eski_ID = "";
             string str_Eski_Tarih = "";
 
-            Boolean IO = false;
-            string str_Kart_No;
-            string str_ID;
+            Boolean Sofor_Modu = false;
+            string str_Guvenlik;
+            string str_Isim;
             string str_Tarih;
-            string str_Bina;
+            string str_Bolge;
 
 
-            Boolean port;
-            port = Port_Ac();
-            if (!port) return;
+            if (!Port_Ac()) return;
 
             ComFile.Haberlesme_Var = true;
 
             // The worker changes the controls on the main window's thread.
             Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Baslik.Text = "Kayıtlar Alınıyor"; }));
 
-            str_Kart_No = "Güvenlik Belirsiz";
+            str_Guvenlik = "Güvenlik Belirsiz";
 
             int say = 0;
             int hatasay = 0;
@@ -145,24 +143,24 @@ namespace EVMETO
                 DateTime dt_Tarih = Convert.ToDateTime(ComFile.Okunan_Tarih + " " + ComFile.Okunan_Saat);
                 str_Tarih = dt_Tarih.ToString();
 
-                str_ID = KayitListe.ID_Bul(ComFile.Okunan_Kart_ID);
-                str_Bina = KayitListe.Bolge_Bul(ComFile.Okunan_Kart_ID);
-                // Only Tip 1 and 3 set IO and str_Kart_No. Other types keep the previous record's
-                // values, starting from false and "Güvenlik Belirsiz".
+                str_Isim = KayitListe.ID_Bul(ComFile.Okunan_Kart_ID);
+                str_Bolge = KayitListe.Bolge_Bul(ComFile.Okunan_Kart_ID);
+                // Only Tip 1 and 3 set Sofor_Modu and str_Guvenlik. Other types keep the previous
+                // record's values, starting from false and "Güvenlik Belirsiz".
                 if (KayitListe.Tip == 1)
                 {
-                    IO = false;
-                    str_Kart_No = str_ID;
+                    Sofor_Modu = false;
+                    str_Guvenlik = str_Isim;
                 }
                 if (KayitListe.Tip == 3)
                 {
-                    IO = true;
-                    str_Kart_No = str_ID;
+                    Sofor_Modu = true;
+                    str_Guvenlik = str_Isim;
                 }
 
                 Ana_Frm.Aciklama_Ekle(KayitListe.ID_Bul(ComFile.Okunan_Kart_ID) + " - " + str_Tarih);
-                // A Tip 2 record is stored as 4 once a Tip 3 record has set IO.
-                if (IO)
+                // A Tip 2 record is stored as 4 once a Tip 3 record has set Sofor_Modu.
+                if (Sofor_Modu)
                 {
                     if (KayitListe.Tip == 2)
                         KayitListe.Tip = 4;
@@ -177,11 +175,11 @@ namespace EVMETO
                     {
                         // On a failed insert, continue skips the count, the previous-record update
                         // and the progress step.
-                        if (!VT.Uygula("INSERT INTO KAYITLAR VALUES ('" + Sql_Metin(ComFile.Okunan_Kart_ID) + "','" + str_Tarih + "', '" + Sql_Metin(str_Kart_No) + "', '" + Sql_Metin(str_ID) + "'," + KayitListe.Tip.ToString() + ", '" + Sql_Metin(str_Bina) + "')")) continue;
+                        if (!VT.Uygula("INSERT INTO KAYITLAR VALUES ('" + Sql_Metin(ComFile.Okunan_Kart_ID) + "','" + str_Tarih + "', '" + Sql_Metin(str_Guvenlik) + "', '" + Sql_Metin(str_Isim) + "'," + KayitListe.Tip.ToString() + ", '" + Sql_Metin(str_Bolge) + "')")) continue;
                     }
                     else
                     {
-                        if (!VT.Uygula("INSERT INTO KAYITLAR VALUES ('" + Sql_Metin(ComFile.Okunan_Kart_ID) + "','" + string.Format("{0:s}", dt_Tarih) + "', '" + Sql_Metin(str_Kart_No) + "', '" + Sql_Metin(str_ID) + "'," + KayitListe.Tip.ToString() + ", '" + Sql_Metin(str_Bina) + "')")) continue;
+                        if (!VT.Uygula("INSERT INTO KAYITLAR VALUES ('" + Sql_Metin(ComFile.Okunan_Kart_ID) + "','" + string.Format("{0:s}", dt_Tarih) + "', '" + Sql_Metin(str_Guvenlik) + "', '" + Sql_Metin(str_Isim) + "'," + KayitListe.Tip.ToString() + ", '" + Sql_Metin(str_Bolge) + "')")) continue;
                     }
                     say++;
                 }
@@ -222,22 +220,22 @@ namespace EVMETO
             {
                 Ana_Frm.Invoke(new MethodInvoker(delegate
                 {
-                    Form frmTop2 = new Form();
-                    frmTop2.TopMost = true;
-                    MessageBox.Show(frmTop2, "Tüm Kayıtları Silindi", "Dikkat",
+                    Form frmTop = new Form();
+                    frmTop.TopMost = true;
+                    MessageBox.Show(frmTop, "Tüm Kayıtları Silindi", "Dikkat",
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    frmTop2.Dispose();
+                    frmTop.Dispose();
                 }));
             }
             else
             {
                 Ana_Frm.Invoke(new MethodInvoker(delegate
                 {
-                    Form frmTop3 = new Form();
-                    frmTop3.TopMost = true;
-                    MessageBox.Show(frmTop3, "Kayıtlar Silinemedi", "Dikkat",
+                    Form frmTop = new Form();
+                    frmTop.TopMost = true;
+                    MessageBox.Show(frmTop, "Kayıtlar Silinemedi", "Dikkat",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    frmTop3.Dispose();
+                    frmTop.Dispose();
                 }));
             }
             Func_SaatYaz();

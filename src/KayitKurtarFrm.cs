@@ -9,7 +9,7 @@ namespace EVMETO
     /// </summary>
     public class KayitKurtarFrm : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.Button Btn_KayitAl;
+        private System.Windows.Forms.Button Btn_KayitKurtar;
         private System.Windows.Forms.TextBox Txt_Sayi;
         private System.Windows.Forms.Panel Pnl_OtoArama;
         private System.Windows.Forms.Panel Pnl_Baslik;
@@ -32,7 +32,7 @@ namespace EVMETO
             }
             return true;
         }
-        private void Btn_KayitAl_Click(object sender, System.EventArgs e)
+        private void Btn_KayitKurtar_Click(object sender, System.EventArgs e)
         {
             if (Port_Ac() == false) return;
             try
@@ -62,10 +62,10 @@ namespace EVMETO
             Ana_Frm.Aciklama_Ekle(Lbl_Baslik.Text);
             ComFile.Haberlesme_Var = false;
         }
-        private void textBox1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void Txt_Sayi_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // Only digits and backspace (char 8) are accepted while typing.
-            if (!(Char.IsDigit(e.KeyChar) || (e.KeyChar == (char)8)))
+            if (!(Char.IsDigit(e.KeyChar) || (e.KeyChar == '\b')))
                 e.Handled = true;
         }
         private void Txt_Sayi_TextChanged(object sender, System.EventArgs e)
@@ -86,7 +86,7 @@ namespace EVMETO
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(KayitKurtarFrm));
-            this.Btn_KayitAl = new System.Windows.Forms.Button();
+            this.Btn_KayitKurtar = new System.Windows.Forms.Button();
             this.Txt_Sayi = new System.Windows.Forms.TextBox();
             this.Pnl_OtoArama = new System.Windows.Forms.Panel();
             this.Pnl_Baslik = new System.Windows.Forms.Panel();
@@ -95,22 +95,22 @@ namespace EVMETO
             this.Pnl_Baslik.SuspendLayout();
             this.SuspendLayout();
             // 
-            // Btn_KayitAl
+            // Btn_KayitKurtar
             // 
-            this.Btn_KayitAl.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.Btn_KayitAl.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Btn_KayitAl.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.Btn_KayitAl.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
-            this.Btn_KayitAl.Image = ((System.Drawing.Image)(resources.GetObject("Btn_KayitAl.Image")));
-            this.Btn_KayitAl.Location = new System.Drawing.Point(110, 88);
-            this.Btn_KayitAl.Name = "Btn_KayitAl";
-            this.Btn_KayitAl.Size = new System.Drawing.Size(168, 32);
-            this.Btn_KayitAl.TabIndex = 9;
-            this.Btn_KayitAl.Text = "Kayıt Kurtar";
-            this.Btn_KayitAl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.Btn_KayitAl.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.Btn_KayitAl.UseVisualStyleBackColor = true;
-            this.Btn_KayitAl.Click += new System.EventHandler(this.Btn_KayitAl_Click);
+            this.Btn_KayitKurtar.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.Btn_KayitKurtar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Btn_KayitKurtar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.Btn_KayitKurtar.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+            this.Btn_KayitKurtar.Image = ((System.Drawing.Image)(resources.GetObject("Btn_KayitKurtar.Image")));
+            this.Btn_KayitKurtar.Location = new System.Drawing.Point(110, 88);
+            this.Btn_KayitKurtar.Name = "Btn_KayitKurtar";
+            this.Btn_KayitKurtar.Size = new System.Drawing.Size(168, 32);
+            this.Btn_KayitKurtar.TabIndex = 9;
+            this.Btn_KayitKurtar.Text = "Kayıt Kurtar";
+            this.Btn_KayitKurtar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Btn_KayitKurtar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.Btn_KayitKurtar.UseVisualStyleBackColor = true;
+            this.Btn_KayitKurtar.Click += new System.EventHandler(this.Btn_KayitKurtar_Click);
             // 
             // Txt_Sayi
             // 
@@ -123,14 +123,14 @@ namespace EVMETO
             this.Txt_Sayi.Text = "0";
             this.Txt_Sayi.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.Txt_Sayi.TextChanged += new System.EventHandler(this.Txt_Sayi_TextChanged);
-            this.Txt_Sayi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+            this.Txt_Sayi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Txt_Sayi_KeyPress);
             // 
             // Pnl_OtoArama
             // 
             this.Pnl_OtoArama.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(154)), ((System.Byte)(192)), ((System.Byte)(201)));
             this.Pnl_OtoArama.Controls.Add(this.Pnl_Baslik);
             this.Pnl_OtoArama.Controls.Add(this.Txt_Sayi);
-            this.Pnl_OtoArama.Controls.Add(this.Btn_KayitAl);
+            this.Pnl_OtoArama.Controls.Add(this.Btn_KayitKurtar);
             this.Pnl_OtoArama.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Pnl_OtoArama.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
             this.Pnl_OtoArama.Location = new System.Drawing.Point(0, 0);

@@ -20,7 +20,7 @@ namespace EVMETO
             Thr_Hab.Start();
             // If the port fails to open, no count is requested and the label keeps its designer
             // text.
-            if (!Port_Ac_2())
+            if (!Port_Ac_Mesajsiz())
                 return;
             Hab[0] = true;
         }
@@ -36,7 +36,7 @@ namespace EVMETO
             return true;
         }
 
-        private bool Port_Ac_2()
+        private bool Port_Ac_Mesajsiz()
         {
             if (ComFile.Port_Ac() == "Port Açılamadı")
             {
@@ -118,7 +118,7 @@ namespace EVMETO
         {
             Thr_Hab = new Thread(ThrFuncHab);
             Thr_Hab.Start();
-            if (!Port_Ac_2())
+            if (!Port_Ac_Mesajsiz())
                 return;
             Hab[0] = true;
         }

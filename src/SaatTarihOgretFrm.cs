@@ -50,12 +50,12 @@ namespace EVMETO
         //Saat tarih yazma yerimiz
         private void Func_SaatYaz()
         {
-            DateTime AA;
+            DateTime Zaman;
             try
             {
                 // Builds "date HH:mm:00" and parses it with the current culture; on failure a
                 // message is shown and nothing is sent to the port.
-                AA = Convert.ToDateTime((string)Ana_Frm.Invoke(new Func<string>(() => Txt_Tarih.Value.ToShortDateString() + " " + Txt_Saat.Text + ":00")));
+                Zaman = Convert.ToDateTime((string)Ana_Frm.Invoke(new Func<string>(() => Txt_Tarih.Value.ToShortDateString() + " " + Txt_Saat.Text + ":00")));
             }
             catch
             {
@@ -65,7 +65,7 @@ namespace EVMETO
             
             ComFile.Haberlesme_Var = true;
             Ana_Frm.Invoke(new MethodInvoker(delegate { Lbl_Aciklama.Text = ""; }));
-            bool Yazildi = ComFile.Saat_Yaz(AA);
+            bool Yazildi = ComFile.Saat_Yaz(Zaman);
             Ana_Frm.Invoke(new MethodInvoker(delegate
             {
                 if (Yazildi)
@@ -94,7 +94,7 @@ namespace EVMETO
             if (Okunan == "-1")                               //-1 Pil voltajAlınamadı
                 Okunan = "Okunamadı";
             else
-                Okunan = ((float)(float.Parse(Okunan) / 100)).ToString() + " Volt";   //10.80
+                Okunan = (float.Parse(Okunan) / 100).ToString() + " Volt";   //10.80
             Ana_Frm.Invoke(new MethodInvoker(delegate
             {
                 Lbl_Aciklama.Text = "Pil Durum : " + Okunan;

@@ -10,11 +10,9 @@ namespace EVMETO
         /// Reports a missing file or no matching row through the returned text instead of an
         /// exception. A stored value equal to one of those texts cannot be told apart from them.
         /// </summary>
-        public static string XML_Deger_Oku(string File_Name, string Source_Kod, string Return_Column_Name, byte Tables = 0)
+        public static string XML_Deger_Oku(string File_Name, string Row_Filter, string Return_Column_Name, byte Table_Index = 0)
         {
             DataSet dataset = new DataSet();
-            BindingSource Data_Source = new BindingSource();
-            dataset.Clear();
             DataRow[] dr;
             FileInfo fi = new FileInfo(Application.StartupPath + @"\" + File_Name);
             if (!fi.Exists)
@@ -22,10 +20,8 @@ namespace EVMETO
             else
             {
                 dataset.ReadXml(Application.StartupPath + @"\" + File_Name);
-                Data_Source.Filter = Source_Kod;
-                Data_Source.DataSource = dataset.Tables[Tables];
                 // The filter is a DataTable expression. Only the first matching row is read.
-                dr = dataset.Tables[Tables].Select(Source_Kod);
+                dr = dataset.Tables[Table_Index].Select(Row_Filter);
                 if (dr.Length < 1)
                 {
                     dataset.Clear();
@@ -39,11 +35,9 @@ namespace EVMETO
         /// Always searches the first table. The whole DataSet is written back to the file,
         /// replacing its contents.
         /// </summary>
-        public static string XML_Deger_Yaz(string File_Name, string Source_Kod, string Write_Column_Name, string Write_Value)
+        public static string XML_Deger_Yaz(string File_Name, string Row_Filter, string Write_Column_Name, string Write_Value)
         {
             DataSet dataset = new DataSet();
-            BindingSource Data_Source = new BindingSource();
-            dataset.Clear();
             DataRow[] dr;
             FileInfo fi = new FileInfo(Application.StartupPath + @"\" + File_Name);
             if (!fi.Exists)
@@ -51,9 +45,7 @@ namespace EVMETO
             else
             {
                 dataset.ReadXml(Application.StartupPath + @"\" + File_Name);
-                Data_Source.Filter = Source_Kod;
-                Data_Source.DataSource = dataset.Tables[0];
-                dr = dataset.Tables[0].Select(Source_Kod);
+                dr = dataset.Tables[0].Select(Row_Filter);
                 if (dr.Length < 1)
                 {
                     dataset.Clear();

@@ -122,7 +122,7 @@ namespace EVMETO.Tests
         public void GuvenlikGorevlisi_ResmiyleEklerDegistirirSiler()
         {
             string Resim = ButonYonetimiTestleri.Resim("gorevli");
-            var Frm = Ortam.Menu<GuvenlikGorevliFrm>(Ana, "Menu_GuvenlikGorevlisi_Click", "GucenlikGorevli_Frm");
+            var Frm = Ortam.Menu<GuvenlikGorevliFrm>(Ana, "Menu_GuvenlikGorevlisi_Click", "GuvenlikGorevli_Frm");
 
             Ortam.Tikla(Frm, "Btn_GYeni_Click");
             Gir(Frm, "Txt_Isim", "Ali Yılmaz"); Gir(Frm, "Txt_Adres", "Çiçek Sok. 3"); Gir(Frm, "Txt_Telefon", "(532) 111-22-33");
@@ -187,7 +187,7 @@ namespace EVMETO.Tests
         [Fact]
         public void BosListede_ResimSecmeVeSilmeKayitsizAtlanir()
         {
-            var Gorevli = Ortam.Menu<GuvenlikGorevliFrm>(Ana, "Menu_GuvenlikGorevlisi_Click", "GucenlikGorevli_Frm");
+            var Gorevli = Ortam.Menu<GuvenlikGorevliFrm>(Ana, "Menu_GuvenlikGorevlisi_Click", "GuvenlikGorevli_Frm");
             var Sofor = Ortam.Menu<SoforFrm>(Ana, "Menu_Sofor_Click", "Sofor_Frm");
             foreach (Form Frm in new Form[] { Gorevli, Sofor })
             {

@@ -156,7 +156,7 @@ namespace EVMETO.Tests
 
             var Frm = Ortam.Menu<KayitKurtarFrm>(Ana, "Menu_KayitKurtar_Click", "KayitKurtar_Frm");
             Ortam.Al<TextBox>(Frm, "Txt_Sayi").Text = "2";
-            Ortam.Tikla(Frm, "Btn_KayitAl_Click");
+            Ortam.Tikla(Frm, "Btn_KayitKurtar_Click");
             Assert.Equal("2 adet kayıt geri alındı", Frm.Lbl_Baslik.Text);
             Assert.Equal(2, KayitSayisi());
         }
@@ -199,7 +199,7 @@ namespace EVMETO.Tests
         public void TanitTuslari_DokunulanButonuAlanaYazarBilineniBildirir()
         {
             var Nokta = Ortam.Menu<GuvenlikNoktasiFrm>(Ana, "Menu_GuvenlikNoktasi_Click", "GuvenlikNoktasi_Frm");
-            var Gorevli = Ortam.Menu<GuvenlikGorevliFrm>(Ana, "Menu_GuvenlikGorevlisi_Click", "GucenlikGorevli_Frm");
+            var Gorevli = Ortam.Menu<GuvenlikGorevliFrm>(Ana, "Menu_GuvenlikGorevlisi_Click", "GuvenlikGorevli_Frm");
             var Sofor = Ortam.Menu<SoforFrm>(Ana, "Menu_Sofor_Click", "Sofor_Frm");
             var Olay = Ortam.Menu<OlayFrm>(Ana, "Menu_Olay_Click", "Olay_Frm");
             var Formlar = new (Form Frm, string Yeni, string Alan)[]
