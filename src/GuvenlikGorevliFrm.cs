@@ -95,10 +95,10 @@ namespace EVMETO
             Txt_Sicil.Enabled = Durum;
         }
 
-        void Tus_Durum(bool K, bool I)
+        void Tus_Durum(bool Kaydet, bool Iptal)
         {
-            Btn_Kaydet.Enabled = K;
-            Btn_Iptal.Enabled = I;
+            Btn_Kaydet.Enabled = Kaydet;
+            Btn_Iptal.Enabled = Iptal;
         }
 
         private void Bnd_Gorevli_CurrentChanged(object sender, EventArgs e)
@@ -171,9 +171,8 @@ namespace EVMETO
             if (Bnd_Gorevli.Position == -1)
                 return;
 
-            DialogResult D;
-            D = MessageBox.Show("Güvenlik Görevlisi kaydını silmek istediğinize emin misiniz?", "Kayıt Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-            if (D == DialogResult.No)
+            DialogResult Sonuc = MessageBox.Show("Güvenlik Görevlisi kaydını silmek istediğinize emin misiniz?", "Kayıt Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            if (Sonuc == DialogResult.No)
                 return;
 
             // The ID must be read before RemoveAt, which shifts the items below it.
@@ -289,9 +288,9 @@ namespace EVMETO
 
         private void Txt_Anahtarlik_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 8 is backspace; besides it, only hex digits are accepted, and MaxLength limits the
-            // field to 8 characters.
-            if (e.KeyChar != 8)
+            // Besides backspace, only hex digits are accepted, and MaxLength limits the field to 8
+            // characters.
+            if (e.KeyChar != '\b')
             {
                 if ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar < 'A' || e.KeyChar > 'F') && (e.KeyChar < 'a' || e.KeyChar > 'f'))
                     e.Handled = true;
@@ -412,8 +411,8 @@ namespace EVMETO
             if (Bnd_Gorevli.Position == -1)
                 return;
 
-            DialogResult D = MessageBox.Show("Resmi silmek istediğinize emin misiniz?", "Resim Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (D == DialogResult.No)
+            DialogResult Sonuc = MessageBox.Show("Resmi silmek istediğinize emin misiniz?", "Resim Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (Sonuc == DialogResult.No)
                 return;
 
             Img_Guvenlik.Image = null;

@@ -126,20 +126,18 @@ namespace EVMETO
         {
             if (this.Btn_Kaydet.Enabled)
             {
-                object[] objArray2;
-                int position = 0;
+                int Pos = 0;
                 if ((this.Kayit_Tipi == 1) || (this.Kayit_Tipi == 2))
                 {
                     if (this.Kayit_Tipi == 1)
                     {
-                        VT.Uygula("INSERT INTO NOKTA (" + "NOKTA,NOKTAID, BOLGE) VALUES ('" + Sql_Metin(this.Txt_Nokta.Text) + "','" + Sql_Metin(this.Txt_NoktaID.Text) + "','" + Sql_Metin(this.Cmb_Bolge.Text) + "')");
+                        VT.Uygula("INSERT INTO NOKTA (NOKTA,NOKTAID, BOLGE) VALUES ('" + Sql_Metin(this.Txt_Nokta.Text) + "','" + Sql_Metin(this.Txt_NoktaID.Text) + "','" + Sql_Metin(this.Cmb_Bolge.Text) + "')");
                     }
                     else
                     {
                         // Kept before the reload so the edited row can be reselected afterwards.
-                        position = this.Bnd_Nokta.Position;
-                        objArray2 = new object[] { "UPDATE NOKTA SET NOKTA='", Sql_Metin(this.Txt_Nokta.Text), "',NOKTAID='", Sql_Metin(this.Txt_NoktaID.Text), "', BOLGE='", Sql_Metin(this.Cmb_Bolge.Text), "' ", "WHERE ID=", KayitListe.Liste_Nokta[this.Bnd_Nokta.Position].ID };
-                        VT.Uygula(string.Concat(objArray2));
+                        Pos = this.Bnd_Nokta.Position;
+                        VT.Uygula("UPDATE NOKTA SET NOKTA='" + Sql_Metin(this.Txt_Nokta.Text) + "',NOKTAID='" + Sql_Metin(this.Txt_NoktaID.Text) + "', BOLGE='" + Sql_Metin(this.Cmb_Bolge.Text) + "' WHERE ID=" + KayitListe.Liste_Nokta[this.Bnd_Nokta.Position].ID);
                     }
                     this.Bilgi_Giris_Durum(false);
                     this.Tus_Durum(false, false);
@@ -150,7 +148,7 @@ namespace EVMETO
                     }
                     else
                     {
-                        this.Bnd_Nokta.Position = position;
+                        this.Bnd_Nokta.Position = Pos;
                     }
                     this.Kayit_Tipi = 0;
                     // Rebuilt so that a region typed in by hand shows up in the list from now on.
@@ -169,8 +167,8 @@ namespace EVMETO
             if (this.Bnd_Nokta.Position != -1)
             {
                 // Any answer other than No deletes the row.
-                DialogResult result = MessageBox.Show("Güvenlik Noktası kaydını silmek istediğinize emin misiniz?", "Kayıt Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (result != DialogResult.No)
+                DialogResult Sonuc = MessageBox.Show("Güvenlik Noktası kaydını silmek istediğinize emin misiniz?", "Kayıt Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (Sonuc != DialogResult.No)
                 {
                     VT.Uygula("DELETE FROM NOKTA WHERE ID=" + KayitListe.Liste_Nokta[this.Bnd_Nokta.Position].ID);
                     KayitListe.Liste_Nokta.RemoveAt(this.Bnd_Nokta.Position);
@@ -225,19 +223,19 @@ namespace EVMETO
             return true;
         }
 
-        private void Tus_Durum(bool K, bool I)
+        private void Tus_Durum(bool Kaydet, bool Iptal)
         {
-            this.Btn_Kaydet.Enabled = K;
-            this.Btn_Iptal.Enabled = I;
+            this.Btn_Kaydet.Enabled = Kaydet;
+            this.Btn_Iptal.Enabled = Iptal;
         }
 
         private void Btn_Tanit_Click(object sender, EventArgs e)
         {
             if (this.Port_Ac())
             {
-                string input = ComFile.ID_Tanit();
+                string ID = ComFile.ID_Tanit();
                 // A read error and an all-zero ID are both treated as no tag.
-                if ((input == "Okunamadı") || (input == "00000000"))
+                if ((ID == "Okunamadı") || (ID == "00000000"))
                 {
                     MessageBox.Show("ID Okunamadı");
                 }
@@ -245,11 +243,11 @@ namespace EVMETO
                 {
                     // Reloaded first so the lookup also sees rows added elsewhere.
                     KayitListe.Liste_Doldur(2);
-                    string str2 = KayitListe.ID_Bul(input);
+                    string Isim = KayitListe.ID_Bul(ID);
                     // Only an ID that no checkpoint uses yet is copied into the field.
-                    if (str2 != "Tanımsız Nokta")
+                    if (Isim != "Tanımsız Nokta")
                     {
-                        MessageBox.Show("Seçilen nokta '" + str2 + "' olarak kayıtlı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("Seçilen nokta '" + Isim + "' olarak kayıtlı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
@@ -260,7 +258,7 @@ namespace EVMETO
                         {
                             this.Btn_NDegistir_Click(sender, e);
                         }
-                        this.Txt_NoktaID.Text = input;
+                        this.Txt_NoktaID.Text = ID;
                     }
                 }
             }

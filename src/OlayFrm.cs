@@ -46,7 +46,7 @@ namespace EVMETO
             Bnd_BOlay.MoveLast();
         }
 
-        #region Go
+        #region Port_Ac
         private bool Port_Ac()
         {
             // ComFile reports failure only through this exact message text.
@@ -83,10 +83,10 @@ namespace EVMETO
             Txt_OlayNo.Enabled = Durum;
         }
 
-        void Tus_Durum(bool K, bool I)
+        void Tus_Durum(bool Kaydet, bool Iptal)
         {
-            Btn_BKaydet.Enabled = K;
-            Btn_BIptal.Enabled = I;
+            Btn_BKaydet.Enabled = Kaydet;
+            Btn_BIptal.Enabled = Iptal;
         }
 
         #region Kaydırma Durumu
@@ -134,8 +134,8 @@ namespace EVMETO
         {
             if (Bnd_BOlay.Position == -1) return;
 
-            DialogResult res = MessageBox.Show("Olay Noktası kaydını silmek istediğinize emin misiniz?", "Kayıt Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-            if (res == DialogResult.No) return;
+            DialogResult Sonuc = MessageBox.Show("Olay Noktası kaydını silmek istediğinize emin misiniz?", "Kayıt Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            if (Sonuc == DialogResult.No) return;
 
             // The row is deleted in the database first and then removed from the in-memory list by
             // the same position, so the list and the binding source must still be aligned at this
@@ -209,11 +209,11 @@ namespace EVMETO
         }
         private void Txt_NoktaID_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only backspace (8), digits 0-9 (48-57), A-F (65-70) and a-f (97-102) get through, so
-            // typed input stays hexadecimal; together with MaxLength 8 this matches the
-            // 8-character ID the reader returns. Pasted text does not pass through KeyPress.
-            if (e.KeyChar != 8)
-                if ((e.KeyChar < 48 || e.KeyChar > 57) && (e.KeyChar < 65 || e.KeyChar > 70) && (e.KeyChar < 97 || e.KeyChar > 102)) e.Handled = true;
+            // Only backspace, digits 0-9, A-F and a-f get through, so typed input stays
+            // hexadecimal; together with MaxLength 8 this matches the 8-character ID the reader
+            // returns. Pasted text does not pass through KeyPress.
+            if (e.KeyChar != '\b')
+                if ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar < 'A' || e.KeyChar > 'F') && (e.KeyChar < 'a' || e.KeyChar > 'f')) e.Handled = true;
         }
 
         private void Btn_Tanit_Click(object sender, EventArgs e)
@@ -230,10 +230,10 @@ namespace EVMETO
             // The list is reloaded before the lookup so the duplicate check sees records added
             // elsewhere since this form loaded.
             KayitListe.Liste_Doldur(4);
-            string str = KayitListe.ID_Bul(ID);
-            if (str != "Tanımsız Nokta")
+            string Isim = KayitListe.ID_Bul(ID);
+            if (Isim != "Tanımsız Nokta")
             {
-                MessageBox.Show("Seçilen nokta '" + str + "' olarak kayıtlı","Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Seçilen nokta '" + Isim + "' olarak kayıtlı","Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             // When in browse mode, switches to edit mode for the current record so the read ID can

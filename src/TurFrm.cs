@@ -557,10 +557,10 @@ namespace EVMETO
       		}
 		}
 		//Tuşların aktif pasif durumu
-		private void Tus_Durum(bool K, bool I)
+		private void Tus_Durum(bool Kaydet, bool Iptal)
 		{
-			Btn_Kaydet.Enabled=K;
-			Btn_Iptal.Enabled=I;
+			Btn_Kaydet.Enabled=Kaydet;
+			Btn_Iptal.Enabled=Iptal;
 		}
 		//Bilgi Giriş Alanı
 		private void Bilgi_Giris_Durum(bool Durum)
@@ -684,7 +684,7 @@ namespace EVMETO
 			this.ActiveControl=Txt_TurAdi;
 		}
 		
-		////Kaydet
+		//Kaydet
 		private void Btn_Kaydet_Click(object sender, System.EventArgs e)
 		{
 			if(Kayit_Tip!=1 && Kayit_Tip!=2) return;
