@@ -20,7 +20,7 @@ namespace EVMETO
         private System.Windows.Forms.TextBox Txt_Isim;
         private System.Windows.Forms.TextBox Txt_Anahtarlik;
         private System.Windows.Forms.Label Lbl_Resim;
-        private System.Windows.Forms.PictureBox Img_Guvenlik;
+        private System.Windows.Forms.PictureBox Img_Sofor;
         private System.Windows.Forms.Button Btn_Degistir;
         private System.Windows.Forms.TextBox Txt_Sicil;
         private System.Windows.Forms.Button Btn_Kaydet;
@@ -74,7 +74,7 @@ namespace EVMETO
             this.Txt_Isim = new System.Windows.Forms.TextBox();
             this.Txt_Anahtarlik = new System.Windows.Forms.TextBox();
             this.Lbl_Resim = new System.Windows.Forms.Label();
-            this.Img_Guvenlik = new System.Windows.Forms.PictureBox();
+            this.Img_Sofor = new System.Windows.Forms.PictureBox();
             this.Btn_Degistir = new System.Windows.Forms.Button();
             this.Txt_Sicil = new System.Windows.Forms.TextBox();
             this.Btn_Kaydet = new System.Windows.Forms.Button();
@@ -94,7 +94,7 @@ namespace EVMETO
             this.Menu_Resim = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.Menu_ResimEkle = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu_ResmiSil = new System.Windows.Forms.ToolStripMenuItem();
-            ((System.ComponentModel.ISupportInitialize)(this.Img_Guvenlik)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Img_Sofor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Bnd_Sofor)).BeginInit();
             this.Pnl_OtoArama.SuspendLayout();
             this.Pnl_Baslik.SuspendLayout();
@@ -282,21 +282,21 @@ namespace EVMETO
             this.Lbl_Resim.Size = new System.Drawing.Size(66, 13);
             this.Lbl_Resim.TabIndex = 92;
             this.Lbl_Resim.Text = "Resim Seçin";
-            this.Lbl_Resim.DoubleClick += new System.EventHandler(this.Img_Guvenlik_DoubleClick);
+            this.Lbl_Resim.DoubleClick += new System.EventHandler(this.Img_Sofor_DoubleClick);
             // 
-            // Img_Guvenlik
+            // Img_Sofor
             // 
-            this.Img_Guvenlik.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.Img_Guvenlik.BackColor = System.Drawing.Color.Transparent;
-            this.Img_Guvenlik.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Img_Guvenlik.ContextMenuStrip = this.Menu_Resim;
-            this.Img_Guvenlik.Location = new System.Drawing.Point(27, 58);
-            this.Img_Guvenlik.Name = "Img_Guvenlik";
-            this.Img_Guvenlik.Size = new System.Drawing.Size(117, 134);
-            this.Img_Guvenlik.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.Img_Guvenlik.TabIndex = 91;
-            this.Img_Guvenlik.TabStop = false;
-            this.Img_Guvenlik.DoubleClick += new System.EventHandler(this.Img_Guvenlik_DoubleClick);
+            this.Img_Sofor.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.Img_Sofor.BackColor = System.Drawing.Color.Transparent;
+            this.Img_Sofor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Img_Sofor.ContextMenuStrip = this.Menu_Resim;
+            this.Img_Sofor.Location = new System.Drawing.Point(27, 58);
+            this.Img_Sofor.Name = "Img_Sofor";
+            this.Img_Sofor.Size = new System.Drawing.Size(117, 134);
+            this.Img_Sofor.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Img_Sofor.TabIndex = 91;
+            this.Img_Sofor.TabStop = false;
+            this.Img_Sofor.DoubleClick += new System.EventHandler(this.Img_Sofor_DoubleClick);
             // 
             // Btn_Degistir
             // 
@@ -469,7 +469,7 @@ namespace EVMETO
             this.Pnl_OtoArama.Controls.Add(this.Lbl_Id);
             this.Pnl_OtoArama.Controls.Add(this.Txt_Anahtarlik);
             this.Pnl_OtoArama.Controls.Add(this.Txt_Isim);
-            this.Pnl_OtoArama.Controls.Add(this.Img_Guvenlik);
+            this.Pnl_OtoArama.Controls.Add(this.Img_Sofor);
             this.Pnl_OtoArama.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Pnl_OtoArama.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.Pnl_OtoArama.Location = new System.Drawing.Point(0, 0);
@@ -547,7 +547,7 @@ namespace EVMETO
             this.Menu_ResimEkle.Name = "Menu_ResimEkle";
             this.Menu_ResimEkle.Size = new System.Drawing.Size(152, 22);
             this.Menu_ResimEkle.Text = "Resim Ekle";
-            this.Menu_ResimEkle.Click += new System.EventHandler(this.Img_Guvenlik_DoubleClick);
+            this.Menu_ResimEkle.Click += new System.EventHandler(this.Img_Sofor_DoubleClick);
             // 
             // Menu_ResmiSil
             // 
@@ -569,7 +569,7 @@ namespace EVMETO
             this.Name = "SoforFrm";
             this.Text = "Şoför Tanım";
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.SoforFrm_KeyUp);
-            ((System.ComponentModel.ISupportInitialize)(this.Img_Guvenlik)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Img_Sofor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Bnd_Sofor)).EndInit();
             this.Pnl_OtoArama.ResumeLayout(false);
             this.Pnl_OtoArama.PerformLayout();

@@ -15,7 +15,7 @@ namespace EVMETO
         private AnaFrm Ana_Frm = null;
 
         //==================
-        // Ana Fonksiyolar
+        // Ana Fonksiyonlar
         //==================
         public SoforFrm(AnaFrm _AnaFrm)
         {
@@ -64,7 +64,7 @@ namespace EVMETO
             Txt_Anahtarlik.Clear();
             Txt_Sicil.Clear();
             Cmb_Ehliyet.Text = "";
-            Img_Guvenlik.Image = null;
+            Img_Sofor.Image = null;
             Lbl_Resim.Visible = true;
         }
 
@@ -78,10 +78,10 @@ namespace EVMETO
             Cmb_Ehliyet.Enabled = Durum;
         }
 
-        private void Tus_Durum(bool K, bool I)
+        private void Tus_Durum(bool Kaydet, bool Iptal)
         {
-            Btn_Kaydet.Enabled = K;
-            Btn_Iptal.Enabled = I;
+            Btn_Kaydet.Enabled = Kaydet;
+            Btn_Iptal.Enabled = Iptal;
         }
 
         //==============
@@ -104,15 +104,15 @@ namespace EVMETO
                 Cmb_Ehliyet.Text = KayitListe.Liste_Sofor[Bnd_Sofor.Position].Ehliyet;
                 
                 // The previous picture is released once the new one is shown.
-                Image Eski = Img_Guvenlik.Image;
+                Image Eski = Img_Sofor.Image;
                 try
                 {
-                    Img_Guvenlik.Image = Image.FromFile(KayitListe.Liste_Sofor[Bnd_Sofor.Position].Resim);
+                    Img_Sofor.Image = Image.FromFile(KayitListe.Liste_Sofor[Bnd_Sofor.Position].Resim);
                     Lbl_Resim.Visible = false;
                 }
                 catch
                 {
-                    Img_Guvenlik.Image = null;
+                    Img_Sofor.Image = null;
                     Lbl_Resim.Visible = true;
                 }
                 if (Eski != null) Eski.Dispose();
@@ -152,9 +152,8 @@ namespace EVMETO
         {
             if (Bnd_Sofor.Position == -1) return;
 
-            DialogResult _Sonuc;
-            _Sonuc = MessageBox.Show("Şoför kaydını silmek istediğinize emin misiniz?", "Kayıt Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-            if (_Sonuc == DialogResult.No) return;
+            DialogResult Sonuc = MessageBox.Show("Şoför kaydını silmek istediğinize emin misiniz?", "Kayıt Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            if (Sonuc == DialogResult.No) return;
             VT.Uygula("DELETE FROM Sofor WHERE ID=" + KayitListe.Liste_Sofor[Bnd_Sofor.Position].ID);
             KayitListe.Liste_Sofor.RemoveAt(Bnd_Sofor.Position);
             if (Bnd_Sofor.Position == 0 && Bnd_Sofor.Count > 0) Bnd_Sofor_CurrentChanged(sender, e);
@@ -179,7 +178,7 @@ namespace EVMETO
         private void Btn_Kaydet_Click(object sender, EventArgs e)
         {
             if (!Btn_Kaydet.Enabled) return;
-            Int32 _Position = 0;
+            int Pos = 0;
             if (Kayit_Tipi != 1 && Kayit_Tipi != 2) return;
             if (Kayit_Tipi == 1)
             {
@@ -187,21 +186,21 @@ namespace EVMETO
             }
             else
             {
-                _Position = Bnd_Sofor.Position;
+                Pos = Bnd_Sofor.Position;
                 VT.Uygula("UPDATE Sofor SET ISIM='" + Tirnak_Duzelt(Txt_Isim.Text) + "',ADRES='" + Tirnak_Duzelt(Txt_Adres.Text) + "',TELEFON='" + Tirnak_Duzelt(Txt_Telefon.Text) + "',ANAHTARLIKID='" + Tirnak_Duzelt(Txt_Anahtarlik.Text) + "', SICIL='" + Tirnak_Duzelt(Txt_Sicil.Text) + "',EHLIYET='" + Tirnak_Duzelt(Cmb_Ehliyet.Text) + "' WHERE ID=" + KayitListe.Liste_Sofor[Bnd_Sofor.Position].ID);
             }
             Liste_Doldur();
             Bilgi_Giris_Durum(false);
             Tus_Durum(false, false);
             Liste_Doldur();
-            if (Kayit_Tipi == 1) Bnd_Sofor.MoveLast(); else Bnd_Sofor.Position = _Position;
+            if (Kayit_Tipi == 1) Bnd_Sofor.MoveLast(); else Bnd_Sofor.Position = Pos;
             Kayit_Tipi = 0;
 
             if (Resim_Kaydet)
             {
                 VT.Uygula("UPDATE Sofor SET RESIM='" + Tirnak_Duzelt(Resim_Adres) + "' WHERE ID=" + KayitListe.Liste_Sofor[Bnd_Sofor.Position].ID);
                 KayitListe.Liste_Sofor[Bnd_Sofor.Position].Resim = Resim_Adres;
-                Img_Guvenlik.Image = Image.FromFile(Resim_Adres);
+                Img_Sofor.Image = Image.FromFile(Resim_Adres);
                 Lbl_Resim.Visible = false;
                 Resim_Kaydet = false;
             }
@@ -220,19 +219,19 @@ namespace EVMETO
 
         private void Txt_Anahtarlik_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)
+            if (e.KeyChar != '\b')
             {
-                if (!((e.KeyChar >= 48 && e.KeyChar <= 57) ||(e.KeyChar >= 65 && e.KeyChar <= 70) ||(e.KeyChar >= 97 && e.KeyChar <= 102))) e.Handled = true;
+                if (!((e.KeyChar >= '0' && e.KeyChar <= '9') ||(e.KeyChar >= 'A' && e.KeyChar <= 'F') ||(e.KeyChar >= 'a' && e.KeyChar <= 'f'))) e.Handled = true;
             }
         }
 
-         private void Img_Guvenlik_DoubleClick(object sender, EventArgs e)
+         private void Img_Sofor_DoubleClick(object sender, EventArgs e)
         {
             // Outside a new record the picture belongs to the current driver, so there must be one.
             if (Kayit_Tipi != 1 && Bnd_Sofor.Position == -1) return;
             if (OpenFile_Resim.ShowDialog() == DialogResult.OK)
             {
-                Img_Guvenlik.Image = Image.FromFile(OpenFile_Resim.FileName);
+                Img_Sofor.Image = Image.FromFile(OpenFile_Resim.FileName);
                 if (Kayit_Tipi == 1)
                 {
                     Resim_Kaydet = true;
@@ -251,23 +250,23 @@ namespace EVMETO
         {
             if (!Port_Ac()) return;
 
-            string _ID = ComFile.ID_Tanit();
-            if (_ID == "Okunamadı" || _ID == "00000000")
+            string ID = ComFile.ID_Tanit();
+            if (ID == "Okunamadı" || ID == "00000000")
             {
                 MessageBox.Show("ID Okunamadı");
                 return;
             }
 
             KayitListe.Liste_Doldur(3);
-            string _Nokta = KayitListe.ID_Bul(_ID);
-            if (_Nokta != "Tanımsız Nokta")
+            string Isim = KayitListe.ID_Bul(ID);
+            if (Isim != "Tanımsız Nokta")
             {
-                MessageBox.Show("Seçilen nokta '" + _Nokta + "' olarak kayıtlı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Seçilen nokta '" + Isim + "' olarak kayıtlı", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
                 if (Kayit_Tipi == 0) Btn_Degistir_Click(sender, e);
-                Txt_Anahtarlik.Text = _ID;
+                Txt_Anahtarlik.Text = ID;
             }
         }
 
@@ -292,9 +291,9 @@ namespace EVMETO
         private void Menu_ResmiSil_Click(object sender, EventArgs e)
         {
             if (Bnd_Sofor.Position == -1) return;
-            DialogResult d = MessageBox.Show("Resmi silmek istediğinize emin misiniz?", "Resim Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (d == DialogResult.No) return;
-            Img_Guvenlik.Image = null;
+            DialogResult Sonuc = MessageBox.Show("Resmi silmek istediğinize emin misiniz?", "Resim Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (Sonuc == DialogResult.No) return;
+            Img_Sofor.Image = null;
             Lbl_Resim.Visible = true;
             VT.Uygula("UPDATE SOFOR SET RESIM='' WHERE ID="+KayitListe.Liste_Sofor[Bnd_Sofor.Position].ID);
             Liste_Doldur();

@@ -193,7 +193,7 @@ namespace EVMETO.Tests
             {
                 Ortam.Al<OpenFileDialog>(Frm, "OpenFile_Resim").FileName = Resim("bos");
                 Ortam.DiyalogYanit = DialogResult.OK;
-                Ortam.Tikla(Frm, "Img_Guvenlik_DoubleClick");
+                Ortam.Tikla(Frm, Frm is SoforFrm ? "Img_Sofor_DoubleClick" : "Img_Guvenlik_DoubleClick");
                 Ortam.DiyalogYanit = DialogResult.Cancel;
             }
             Ortam.Tikla(Gorevli, "Menu_ResmiSil_Click");
