@@ -209,7 +209,7 @@ namespace EVMETO
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "GuvenlikNoktaRprFrm";
             this.Text = "GuvenlikNoktaRprFrm";
-            this.VisibleChanged += new System.EventHandler(this.GuvenlikNoktaRprFrm_VisibleChanged);
+            this.VisibleChanged += new System.EventHandler(this.BolgeRprFrm_VisibleChanged);
             this.Pnl_Merkez.ResumeLayout(false);
             this.Pnl_Merkez.PerformLayout();
             this.panel5.ResumeLayout(false);

@@ -23,7 +23,7 @@ namespace EVMETO
             // Clears first so that refilling on each visibility change does not add the regions
             // twice.
             Cmb_Bolge.Items.Clear();
-            KayitListe.Bolge_Dolgur();
+            KayitListe.Bolge_Doldur();
             for (int i = 0; i < KayitListe.List_Bolge.Count; i++)
             {
                 Cmb_Bolge.Items.Add(KayitListe.List_Bolge[i]);
@@ -166,7 +166,7 @@ namespace EVMETO
             
         }
 
-        private void GuvenlikNoktaRprFrm_VisibleChanged(object sender, EventArgs e)
+        private void BolgeRprFrm_VisibleChanged(object sender, EventArgs e)
         {
             // Refilling on every visibility change picks up regions added while this form was
             // hidden.

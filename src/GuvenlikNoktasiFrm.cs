@@ -75,7 +75,7 @@ namespace EVMETO
 
         private void Bolge_Doldur()
         {
-            KayitListe.Bolge_Dolgur();
+            KayitListe.Bolge_Doldur();
             this.Cmb_Bolge.Items.Clear();
             for (int i = 0; i < KayitListe.List_Bolge.Count; i++)
             {

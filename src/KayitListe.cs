@@ -503,8 +503,8 @@ namespace EVMETO
         {
             try
             {
-                string ab = "Log\\Log_" + DateTime.Now.ToString("yyyy.MM.dd") + ".txt";
-                System.IO.StreamWriter sw = new System.IO.StreamWriter(ab, true);
+                string Dosya = "Log\\Log_" + DateTime.Now.ToString("yyyy.MM.dd") + ".txt";
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(Dosya, true);
                 sw.WriteLine(Aciklama); //kayıt işlemleri
                 sw.Close();
             }
@@ -514,11 +514,11 @@ namespace EVMETO
         }
 
         /// <summary>
-        /// Holds the distinct region names from NOKTA, refreshed by Bolge_Dolgur. If the connection
+        /// Holds the distinct region names from NOKTA, refreshed by Bolge_Doldur. If the connection
         /// fails, the list keeps its previous contents.
         /// </summary>
         public static List<string> List_Bolge = new List<string>();
-        public static void Bolge_Dolgur()
+        public static void Bolge_Doldur()
         {
             if (VT.BaglantiTipi == false)
             {

@@ -36,7 +36,7 @@ namespace EVMETO
         #region Fonksiyonlar
         private void Bolge_Doldur()
         {
-            KayitListe.Bolge_Dolgur();
+            KayitListe.Bolge_Doldur();
             Cmb_Bolge.Items.Clear();
             for (int i = 0; i < KayitListe.List_Bolge.Count; i++)
                 Cmb_Bolge.Items.Add(KayitListe.List_Bolge[i]);

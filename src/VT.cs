@@ -23,16 +23,16 @@ namespace EVMETO
             {
                 BaglantiTipi = false;
             }
-            string str = XMLFile.XML_Deger_Oku("GND.XML", "Text='Server'", "Value", 0);
-            string str2 = XMLFile.XML_Deger_Oku("GND.XML", "Text='Instance'", "Value", 0);
-            string str3 = XMLFile.XML_Deger_Oku("GND.XML", "Text='SQLVeritabanı'", "Value", 0);
-            string str4 = XMLFile.XML_Deger_Oku("GND.XML", "Text='Kullanıcı'", "Value", 0);
-            string str5 = XMLFile.XML_Deger_Oku("GND.XML", "Text='Şifre'", "Value", 0);
-            string str6 = XMLFile.XML_Deger_Oku("GND.XML", "Text='AccessVeritabanı'", "Value", 0);
+            string Server = XMLFile.XML_Deger_Oku("GND.XML", "Text='Server'", "Value", 0);
+            string Instance = XMLFile.XML_Deger_Oku("GND.XML", "Text='Instance'", "Value", 0);
+            string SQLVeritabani = XMLFile.XML_Deger_Oku("GND.XML", "Text='SQLVeritabanı'", "Value", 0);
+            string Kullanici = XMLFile.XML_Deger_Oku("GND.XML", "Text='Kullanıcı'", "Value", 0);
+            string Sifre = XMLFile.XML_Deger_Oku("GND.XML", "Text='Şifre'", "Value", 0);
+            string AccessVeritabani = XMLFile.XML_Deger_Oku("GND.XML", "Text='AccessVeritabanı'", "Value", 0);
             // Server and instance are joined with a backslash; an empty instance (the server's
             // default instance) leaves the server alone.
-            ConnectionStringSQL = "Data Source=" + str + (str2 == "" ? "" : @"\" + str2) + ";Initial Catalog=" + str3 + ";Uid=" + str4 + ";Pwd=" + str5;
-            ConnectionStringAccess = "Provider=Microsoft.JET.OLEDB.4.0; Data Source=" + str6;
+            ConnectionStringSQL = "Data Source=" + Server + (Instance == "" ? "" : @"\" + Instance) + ";Initial Catalog=" + SQLVeritabani + ";Uid=" + Kullanici + ";Pwd=" + Sifre;
+            ConnectionStringAccess = "Provider=Microsoft.JET.OLEDB.4.0; Data Source=" + AccessVeritabani;
             SQLBaglanti = new SqlConnection(ConnectionStringSQL);
             SQLCmd = new SqlCommand("", SQLBaglanti);
             // The OLE DB objects are made only for the desktop database: Mono has no OLE DB, and
