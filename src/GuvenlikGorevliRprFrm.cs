@@ -25,8 +25,8 @@ namespace EVMETO
         }
         private void Btn_Listele_Click(object sender, EventArgs e)
         {
-            string Txt_Gorevli = "";
-            string Txt_Lokasyon = "";
+            string Eski_Gorevli = "";
+            string Eski_Lokasyon = "";
             DateTime Eski_Zaman = DateTime.Now;
 
             try
@@ -43,18 +43,17 @@ namespace EVMETO
                 return;
             }
 		   
-            string Sql,Sql1 = "";
-            string Sql2 = "";
-            string Sql3 = "";
+            string Sql;
+            string Son_Baslayan = "";
 			// The shared list is cleared before each run so the preview shows only this query's
 			// rows. If the query throws, the list stays empty.
 			KayitListe.Liste_BasitRapor.Clear();
-			string[] BasGun, BitGun;
+			string[] BasSaat, BitSaat;
 
 			// The text is split on ':' and hours and minutes are read from parts [0] and [1]. The
 			// Convert.ToDateTime check above only confirms the text parses as a time.
-			BasGun = Dt_BasSaat.Text.Split(':');
-			BitGun = Dt_BitSaat.Text.Split(':');
+			BasSaat = Dt_BasSaat.Text.Split(':');
+			BitSaat = Dt_BitSaat.Text.Split(':');
 
             
 			if (VT.BaglantiTipi)
@@ -67,13 +66,13 @@ namespace EVMETO
 				{
 					// Access date literals go between # signs. The end uses :59 so records inside
 					// the last chosen minute are included, e.g. 23:59 covers up to 23:59:59.
-					Sql = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #" + Dt_BasTarih.Value.AddHours(Convert.ToInt16(BasGun[0])).AddMinutes(Convert.ToInt16(BasGun[1])).ToString("yyyy-MM-dd HH:mm:00") + "# AND #" + Dt_BitTarih.Value.AddHours(Convert.ToInt16(BitGun[0])).AddMinutes(Convert.ToInt16(BitGun[1])).ToString("yyyy-MM-dd HH:mm:59") + "# AND (TIP=2 OR TIP=5 OR TIP=1) ORDER BY ZAMAN, TIP";
+					Sql = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #" + Dt_BasTarih.Value.AddHours(Convert.ToInt16(BasSaat[0])).AddMinutes(Convert.ToInt16(BasSaat[1])).ToString("yyyy-MM-dd HH:mm:00") + "# AND #" + Dt_BitTarih.Value.AddHours(Convert.ToInt16(BitSaat[0])).AddMinutes(Convert.ToInt16(BitSaat[1])).ToString("yyyy-MM-dd HH:mm:59") + "# AND (TIP=2 OR TIP=5 OR TIP=1) ORDER BY ZAMAN, TIP";
 				}
 				else
 				{
 					// OleDb binds parameters by position, so the name given to AddWithValue below
 					// is not used to match "?".
-					Sql = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #" + Dt_BasTarih.Value.AddHours(Convert.ToInt16(BasGun[0])).AddMinutes(Convert.ToInt16(BasGun[1])).ToString("yyyy-MM-dd HH:mm:00") + "# AND #" + Dt_BitTarih.Value.AddHours(Convert.ToInt16(BitGun[0])).AddMinutes(Convert.ToInt16(BitGun[1])).ToString("yyyy-MM-dd HH:mm:59") + "# and GUVENLIK=? AND (TIP=2 OR TIP=5 OR TIP=1) ORDER BY ZAMAN, TIP";
+					Sql = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #" + Dt_BasTarih.Value.AddHours(Convert.ToInt16(BasSaat[0])).AddMinutes(Convert.ToInt16(BasSaat[1])).ToString("yyyy-MM-dd HH:mm:00") + "# AND #" + Dt_BitTarih.Value.AddHours(Convert.ToInt16(BitSaat[0])).AddMinutes(Convert.ToInt16(BitSaat[1])).ToString("yyyy-MM-dd HH:mm:59") + "# and GUVENLIK=? AND (TIP=2 OR TIP=5 OR TIP=1) ORDER BY ZAMAN, TIP";
 				}
 
 				VT.AccessBaglanti.Open();
@@ -92,7 +91,7 @@ namespace EVMETO
 						// location and time) is always next to its twin; only the previous row is
 						// compared. Eski_Zaman starts at DateTime.Now, so the first row never matches
 						// by accident.
-						if (VT.AccessDr.GetValue(2).ToString() != Txt_Gorevli || VT.AccessDr.GetValue(3).ToString() != Txt_Lokasyon || VT.AccessDr.GetDateTime(1) != Eski_Zaman)
+						if (VT.AccessDr.GetValue(2).ToString() != Eski_Gorevli || VT.AccessDr.GetValue(3).ToString() != Eski_Lokasyon || VT.AccessDr.GetDateTime(1) != Eski_Zaman)
 						{
 							// A row whose location column equals its guard column is a guard event,
 							// not a checkpoint visit. Only a type "1" row is reported, as a shift
@@ -100,10 +99,10 @@ namespace EVMETO
 							if (VT.AccessDr.GetValue(2).ToString() == VT.AccessDr.GetValue(3).ToString())
 							{
 								//Eğer Lokasyon Görevli İse Ve Aynı Kayılı İse
-								if (VT.AccessDr.GetValue(4).ToString() == "1" && Sql2 != VT.AccessDr.GetValue(2).ToString())
+								if (VT.AccessDr.GetValue(4).ToString() == "1" && Son_Baslayan != VT.AccessDr.GetValue(2).ToString())
 								{
 									KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), "Göreve Başlama Saati", VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString()));
-									Sql2 = VT.AccessDr.GetValue(2).ToString();
+									Son_Baslayan = VT.AccessDr.GetValue(2).ToString();
 								}
 							}
 							else
@@ -112,8 +111,8 @@ namespace EVMETO
 								ClsBasitRaporListe GBasitRaporListe = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
 								KayitListe.Liste_BasitRapor.Add(GBasitRaporListe);
 							}
-							Txt_Gorevli = VT.AccessDr.GetValue(2).ToString();
-							Txt_Lokasyon = VT.AccessDr.GetValue(3).ToString();
+							Eski_Gorevli = VT.AccessDr.GetValue(2).ToString();
+							Eski_Lokasyon = VT.AccessDr.GetValue(3).ToString();
 							Eski_Zaman = VT.AccessDr.GetDateTime(1);
 						}
 					}
@@ -132,11 +131,11 @@ namespace EVMETO
 				{
 					// SQL Server takes the same range as quoted strings. It uses a named @GUVENLIK
 					// parameter instead of "?".
-					Sql = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '" + Dt_BasTarih.Value.AddHours(Convert.ToInt16(BasGun[0])).AddMinutes(Convert.ToInt16(BasGun[1])).ToString("yyyy-MM-dd HH:mm:00") + "' AND '" + Dt_BitTarih.Value.AddHours(Convert.ToInt16(BitGun[0])).AddMinutes(Convert.ToInt16(BitGun[1])).ToString("yyyy-MM-dd HH:mm:59") + "' AND (TIP=2 OR TIP=5 OR TIP=1) ORDER BY ZAMAN,TIP";
+					Sql = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '" + Dt_BasTarih.Value.AddHours(Convert.ToInt16(BasSaat[0])).AddMinutes(Convert.ToInt16(BasSaat[1])).ToString("yyyy-MM-dd HH:mm:00") + "' AND '" + Dt_BitTarih.Value.AddHours(Convert.ToInt16(BitSaat[0])).AddMinutes(Convert.ToInt16(BitSaat[1])).ToString("yyyy-MM-dd HH:mm:59") + "' AND (TIP=2 OR TIP=5 OR TIP=1) ORDER BY ZAMAN,TIP";
 				}
 				else
 				{
-					Sql = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '" + Dt_BasTarih.Value.AddHours(Convert.ToInt16(BasGun[0])).AddMinutes(Convert.ToInt16(BasGun[1])).ToString("yyyy-MM-dd HH:mm:00") + "' AND '" + Dt_BitTarih.Value.AddHours(Convert.ToInt16(BitGun[0])).AddMinutes(Convert.ToInt16(BitGun[1])).ToString("yyyy-MM-dd HH:mm:59") + "' and GUVENLIK=@GUVENLIK AND (TIP=2 OR TIP=5 OR TIP=1) ORDER BY ZAMAN, TIP";
+					Sql = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '" + Dt_BasTarih.Value.AddHours(Convert.ToInt16(BasSaat[0])).AddMinutes(Convert.ToInt16(BasSaat[1])).ToString("yyyy-MM-dd HH:mm:00") + "' AND '" + Dt_BitTarih.Value.AddHours(Convert.ToInt16(BitSaat[0])).AddMinutes(Convert.ToInt16(BitSaat[1])).ToString("yyyy-MM-dd HH:mm:59") + "' and GUVENLIK=@GUVENLIK AND (TIP=2 OR TIP=5 OR TIP=1) ORDER BY ZAMAN, TIP";
 				}
 
 				VT.SQLBaglanti.Open();
@@ -151,15 +150,15 @@ namespace EVMETO
 					VT.SQLDr = VT.SQLCmd.ExecuteReader();
 					while (VT.SQLDr.Read())
 					{
-						if (VT.SQLDr.GetValue(2).ToString() != Txt_Gorevli || VT.SQLDr.GetValue(3).ToString() != Txt_Lokasyon || VT.SQLDr.GetDateTime(1) != Eski_Zaman)
+						if (VT.SQLDr.GetValue(2).ToString() != Eski_Gorevli || VT.SQLDr.GetValue(3).ToString() != Eski_Lokasyon || VT.SQLDr.GetDateTime(1) != Eski_Zaman)
 						{
 							if (VT.SQLDr.GetValue(2).ToString() == VT.SQLDr.GetValue(3).ToString())
 							{
 								//Eğer Lokasyon Görevli İse Ve Aynı Kayılı İse
-								if (VT.SQLDr.GetValue(4).ToString() == "1" && Sql3 != VT.SQLDr.GetValue(2).ToString())
+								if (VT.SQLDr.GetValue(4).ToString() == "1" && Son_Baslayan != VT.SQLDr.GetValue(2).ToString())
 								{
 									KayitListe.Liste_BasitRapor.Add(new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), "Göreve Başlama Saati", VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString()));
-									Sql3 = VT.SQLDr.GetValue(2).ToString();
+									Son_Baslayan = VT.SQLDr.GetValue(2).ToString();
 								}
 							}
 							else
@@ -168,8 +167,8 @@ namespace EVMETO
 								ClsBasitRaporListe GBasitRaporListe = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
 								KayitListe.Liste_BasitRapor.Add(GBasitRaporListe);
 							}
-							Txt_Gorevli = VT.SQLDr.GetValue(2).ToString();
-							Txt_Lokasyon = VT.SQLDr.GetValue(3).ToString();
+							Eski_Gorevli = VT.SQLDr.GetValue(2).ToString();
+							Eski_Lokasyon = VT.SQLDr.GetValue(3).ToString();
 							Eski_Zaman = VT.SQLDr.GetDateTime(1);
 						}
 					}

@@ -204,8 +204,8 @@ namespace EVMETO
         {
             // Previous-row values for skipping consecutive duplicates; empty strings and the
             // current time make the first row always differ, so it is always added.
-            string oncekiAlan2 = "";
-            string oncekiAlan3 = "";
+            string oncekiGuvenlik = "";
+            string oncekiNokta = "";
             DateTime oncekiZaman = DateTime.Now;
             try
             {
@@ -224,8 +224,8 @@ namespace EVMETO
             // empty rather than holding the previous result.
             KayitListe.Liste_BasitRapor.Clear();
             // Mask "00:00" yields text like "23:59", so index 0 is hours and index 1 minutes.
-            string[] basSaat = this.Dt_BasSaat.Text.Split(new char[] { ':' });
-            string[] bitSaat = this.Dt_BitSaat.Text.Split(new char[] { ':' });
+            string[] basSaat = this.Dt_BasSaat.Text.Split(':');
+            string[] bitSaat = this.Dt_BitSaat.Text.Split(':');
             string sorgu = "";
             if (VT.BaglantiTipi)
             {
@@ -239,13 +239,13 @@ namespace EVMETO
                     // Access date literals use # delimiters. The end bound gets seconds 59 so
                     // records within the final minute are included, e.g. end 23:59 becomes
                     // 23:59:59.
-                    sorgu = string.Concat(new object[] { "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #", this.Dt_BasTarih.Value.AddHours((double)Convert.ToInt16(basSaat[0])).AddMinutes((double)Convert.ToInt16(basSaat[1])).ToString("yyyy-MM-dd HH:mm:00"), "# AND #", this.Dt_BitTarih.Value.AddHours((double)Convert.ToInt16(bitSaat[0])).AddMinutes((double)Convert.ToInt16(bitSaat[1])).ToString("yyyy-MM-dd HH:mm:59"), "# AND TIP=2 ORDER BY ZAMAN" });
+                    sorgu = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #" + this.Dt_BasTarih.Value.AddHours(Convert.ToInt16(basSaat[0])).AddMinutes(Convert.ToInt16(basSaat[1])).ToString("yyyy-MM-dd HH:mm:00") + "# AND #" + this.Dt_BitTarih.Value.AddHours(Convert.ToInt16(bitSaat[0])).AddMinutes(Convert.ToInt16(bitSaat[1])).ToString("yyyy-MM-dd HH:mm:59") + "# AND TIP=2 ORDER BY ZAMAN";
                 }
                 else
                 {
                     // Access OLE DB binds ? placeholders by position, so the name given to the
                     // parameter does not matter here.
-                    sorgu = string.Concat(new object[] { "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #", this.Dt_BasTarih.Value.AddHours((double)Convert.ToInt16(basSaat[0])).AddMinutes((double)Convert.ToInt16(basSaat[1])).ToString("yyyy-MM-dd HH:mm:00"), "# AND #", this.Dt_BitTarih.Value.AddHours((double)Convert.ToInt16(bitSaat[0])).AddMinutes((double)Convert.ToInt16(bitSaat[1])).ToString("yyyy-MM-dd HH:mm:59"), "# and NOKTA=? AND TIP=2 ORDER BY ZAMAN" });
+                    sorgu = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN #" + this.Dt_BasTarih.Value.AddHours(Convert.ToInt16(basSaat[0])).AddMinutes(Convert.ToInt16(basSaat[1])).ToString("yyyy-MM-dd HH:mm:00") + "# AND #" + this.Dt_BitTarih.Value.AddHours(Convert.ToInt16(bitSaat[0])).AddMinutes(Convert.ToInt16(bitSaat[1])).ToString("yyyy-MM-dd HH:mm:59") + "# and NOKTA=? AND TIP=2 ORDER BY ZAMAN";
                     VT.AccessCmd.Parameters.AddWithValue("@NOKTA", this.Cmb_Nokta.Text);
                 }
                 // Connection, command and reader are shared members of VT; the connection is
@@ -260,12 +260,12 @@ namespace EVMETO
                         // A row is kept when columns 2 or 3 or the time in column 1 differs from the
                         // last kept row; only adjacent repeats are dropped, since rows are ordered by
                         // ZAMAN.
-                        if (((VT.AccessDr.GetValue(2).ToString() != oncekiAlan2) || (VT.AccessDr.GetValue(3).ToString() != oncekiAlan3)) || (VT.AccessDr.GetDateTime(1) != oncekiZaman))
+                        if (((VT.AccessDr.GetValue(2).ToString() != oncekiGuvenlik) || (VT.AccessDr.GetValue(3).ToString() != oncekiNokta)) || (VT.AccessDr.GetDateTime(1) != oncekiZaman))
                         {
                             ClsBasitRaporListe item = new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(), VT.AccessDr.GetValue(3).ToString(), VT.AccessDr.GetDateTime(1), VT.AccessDr.GetValue(4).ToString(), VT.AccessDr.GetValue(5).ToString());
                             KayitListe.Liste_BasitRapor.Add(item);
-                            oncekiAlan2 = VT.AccessDr.GetValue(2).ToString();
-                            oncekiAlan3 = VT.AccessDr.GetValue(3).ToString();
+                            oncekiGuvenlik = VT.AccessDr.GetValue(2).ToString();
+                            oncekiNokta = VT.AccessDr.GetValue(3).ToString();
                             oncekiZaman = VT.AccessDr.GetDateTime(1);
                         }
                     }
@@ -285,11 +285,11 @@ namespace EVMETO
                 VT.SQLCmd.Parameters.Clear();
                 if (this.Rdb_TumNokta.Checked)
                 {
-                    sorgu = string.Concat(new object[] { "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '", this.Dt_BasTarih.Value.AddHours((double)Convert.ToInt16(basSaat[0])).AddMinutes((double)Convert.ToInt16(basSaat[1])).ToString("yyyy-MM-dd HH:mm:00"), "' AND '", this.Dt_BitTarih.Value.AddHours((double)Convert.ToInt16(bitSaat[0])).AddMinutes((double)Convert.ToInt16(bitSaat[1])).ToString("yyyy-MM-dd HH:mm:59"), "' AND TIP=2 ORDER BY ZAMAN" });
+                    sorgu = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '" + this.Dt_BasTarih.Value.AddHours(Convert.ToInt16(basSaat[0])).AddMinutes(Convert.ToInt16(basSaat[1])).ToString("yyyy-MM-dd HH:mm:00") + "' AND '" + this.Dt_BitTarih.Value.AddHours(Convert.ToInt16(bitSaat[0])).AddMinutes(Convert.ToInt16(bitSaat[1])).ToString("yyyy-MM-dd HH:mm:59") + "' AND TIP=2 ORDER BY ZAMAN";
                 }
                 else
                 {
-                    sorgu = string.Concat(new object[] { "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '", this.Dt_BasTarih.Value.AddHours((double)Convert.ToInt16(basSaat[0])).AddMinutes((double)Convert.ToInt16(basSaat[1])).ToString("yyyy-MM-dd HH:mm:00"), "' AND '", this.Dt_BitTarih.Value.AddHours((double)Convert.ToInt16(bitSaat[0])).AddMinutes((double)Convert.ToInt16(bitSaat[1])).ToString("yyyy-MM-dd HH:mm:59"), "' and NOKTA=@NOKTA AND TIP=2 ORDER BY ZAMAN" });
+                    sorgu = "SELECT * FROM KAYITLAR WHERE ZAMAN BETWEEN '" + this.Dt_BasTarih.Value.AddHours(Convert.ToInt16(basSaat[0])).AddMinutes(Convert.ToInt16(basSaat[1])).ToString("yyyy-MM-dd HH:mm:00") + "' AND '" + this.Dt_BitTarih.Value.AddHours(Convert.ToInt16(bitSaat[0])).AddMinutes(Convert.ToInt16(bitSaat[1])).ToString("yyyy-MM-dd HH:mm:59") + "' and NOKTA=@NOKTA AND TIP=2 ORDER BY ZAMAN";
                     VT.SQLCmd.Parameters.AddWithValue("@NOKTA", this.Cmb_Nokta.Text);
                 }
                 VT.SQLBaglanti.Open();
@@ -301,12 +301,12 @@ namespace EVMETO
                     {
                         // Same consecutive-duplicate rule as the Access branch; both branches must
                         // stay in step or reports will differ by backend.
-                        if (((VT.SQLDr.GetValue(2).ToString() != oncekiAlan2) || (VT.SQLDr.GetValue(3).ToString() != oncekiAlan3)) || (VT.SQLDr.GetDateTime(1) != oncekiZaman))
+                        if (((VT.SQLDr.GetValue(2).ToString() != oncekiGuvenlik) || (VT.SQLDr.GetValue(3).ToString() != oncekiNokta)) || (VT.SQLDr.GetDateTime(1) != oncekiZaman))
                         {
                             ClsBasitRaporListe item = new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(), VT.SQLDr.GetValue(3).ToString(), VT.SQLDr.GetDateTime(1), VT.SQLDr.GetValue(4).ToString(), VT.SQLDr.GetValue(5).ToString());
                             KayitListe.Liste_BasitRapor.Add(item);
-                            oncekiAlan2 = VT.SQLDr.GetValue(2).ToString();
-                            oncekiAlan3 = VT.SQLDr.GetValue(3).ToString();
+                            oncekiGuvenlik = VT.SQLDr.GetValue(2).ToString();
+                            oncekiNokta = VT.SQLDr.GetValue(3).ToString();
                             oncekiZaman = VT.SQLDr.GetDateTime(1);
                         }
                     }

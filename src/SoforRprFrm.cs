@@ -240,8 +240,8 @@ namespace EVMETO
 		/// </summary>
 		private void Btn_Listele_Click(object sender, System.EventArgs e)
 		{
-			string gorev="";
-			string sicilno="";
+			string guvenlik="";
+			string nokta="";
 			DateTime girisSaati=DateTime.Now;
 
 			// Cleared on every click so the preview shows only this query's rows.
@@ -282,11 +282,11 @@ namespace EVMETO
 						// A row is skipped only when columns 2 and 3 and the time all match the last
 						// row kept. Because of ORDER BY ZAMAN, this drops repeats that come in a row,
 						// not repeats spread through the result.
-						if(!(VT.AccessDr.GetValue(2).ToString()==gorev && VT.AccessDr.GetValue(3).ToString()==sicilno && VT.AccessDr.GetDateTime(1)==girisSaati))
+						if(!(VT.AccessDr.GetValue(2).ToString()==guvenlik && VT.AccessDr.GetValue(3).ToString()==nokta && VT.AccessDr.GetDateTime(1)==girisSaati))
 						{
 							yeni=new ClsBasitRaporListe(VT.AccessDr.GetValue(2).ToString(),VT.AccessDr.GetValue(3).ToString(),VT.AccessDr.GetDateTime(1),VT.AccessDr.GetValue(4).ToString(),VT.AccessDr.GetValue(5).ToString());
 							KayitListe.Liste_BasitRapor.Add(yeni);
-							gorev=VT.AccessDr.GetValue(2).ToString();sicilno=VT.AccessDr.GetValue(3).ToString();girisSaati=VT.AccessDr.GetDateTime(1);
+							guvenlik=VT.AccessDr.GetValue(2).ToString();nokta=VT.AccessDr.GetValue(3).ToString();girisSaati=VT.AccessDr.GetDateTime(1);
 						}
 					}
 				}
@@ -318,11 +318,11 @@ namespace EVMETO
 					VT.SQLDr=VT.SQLCmd.ExecuteReader();
 					while(VT.SQLDr.Read())
 					{
-						if(!(VT.SQLDr.GetValue(2).ToString()==gorev && VT.SQLDr.GetValue(3).ToString()==sicilno && VT.SQLDr.GetDateTime(1)==girisSaati))
+						if(!(VT.SQLDr.GetValue(2).ToString()==guvenlik && VT.SQLDr.GetValue(3).ToString()==nokta && VT.SQLDr.GetDateTime(1)==girisSaati))
 						{
 							yeni=new ClsBasitRaporListe(VT.SQLDr.GetValue(2).ToString(),VT.SQLDr.GetValue(3).ToString(),VT.SQLDr.GetDateTime(1),VT.SQLDr.GetValue(4).ToString(),VT.SQLDr.GetValue(5).ToString());
 							KayitListe.Liste_BasitRapor.Add(yeni);
-							gorev=VT.SQLDr.GetValue(2).ToString();sicilno=VT.SQLDr.GetValue(3).ToString();girisSaati=VT.SQLDr.GetDateTime(1);
+							guvenlik=VT.SQLDr.GetValue(2).ToString();nokta=VT.SQLDr.GetValue(3).ToString();girisSaati=VT.SQLDr.GetDateTime(1);
 						}
 					}
 				}
