@@ -86,7 +86,7 @@ namespace EVMETO
 
             // The form is hidden, and ShowDialog blocks here until page 3 closes; then it closes.
             this.Hide();
-            using (Sihirbaz_3_Frm KendisiFrm = new Sihirbaz_3_Frm()) KendisiFrm.ShowDialog();
+            using (Sihirbaz_3_Frm Frm = new Sihirbaz_3_Frm()) Frm.ShowDialog();
             this.Close();
         }
 
@@ -95,7 +95,7 @@ namespace EVMETO
             // Going back does not save, so edits on this page are dropped. A new page 1 instance
             // is created each time.
             this.Hide();
-            using (Sihirbaz_1_Frm KendisiFrm = new Sihirbaz_1_Frm()) KendisiFrm.ShowDialog();
+            using (Sihirbaz_1_Frm Frm = new Sihirbaz_1_Frm()) Frm.ShowDialog();
             this.Close();
         }
 

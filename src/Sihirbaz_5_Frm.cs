@@ -384,9 +384,9 @@ namespace EVMETO
             {
                 // Only hex digits 0-9, A-F, a-f and backspace get through, and with MaxLength 8 a
                 // typed ID is at most eight characters.
-                if (!(((e.KeyChar >= 0x0030) && (e.KeyChar <= 0x0039)) ||
-                      ((e.KeyChar >= 0x0041) && (e.KeyChar <= 0x0046)) ||
-                      ((e.KeyChar >= 0x0061) && (e.KeyChar <= 0x0066))))
+                if (!(((e.KeyChar >= '0') && (e.KeyChar <= '9')) ||
+                      ((e.KeyChar >= 'A') && (e.KeyChar <= 'F')) ||
+                      ((e.KeyChar >= 'a') && (e.KeyChar <= 'f'))))
                     e.Handled = true;
             }
         }
@@ -417,13 +417,13 @@ namespace EVMETO
             Kaydet();
             // This form is hidden while the next step runs modally, and closed after it.
             Hide();
-            using (Sihirbaz_6_Frm frm = new Sihirbaz_6_Frm()) frm.ShowDialog();
+            using (Sihirbaz_6_Frm Frm = new Sihirbaz_6_Frm()) Frm.ShowDialog();
             Close();
         }
         private void Btn_Geri_Click(object sender, System.EventArgs e)
         {
             Hide();
-            using (Sihirbaz_4_Frm frm = new Sihirbaz_4_Frm()) frm.ShowDialog();
+            using (Sihirbaz_4_Frm Frm = new Sihirbaz_4_Frm()) Frm.ShowDialog();
             Close();
         }
     }

@@ -383,7 +383,7 @@ this.Close();
 void Btn_Ileri_Click(object sender, System.EventArgs e)
 {
 this.Hide();
-using (Sihirbaz_9_Frm l_Frm = new Sihirbaz_9_Frm()) l_Frm.ShowDialog();
+using (Sihirbaz_9_Frm Frm = new Sihirbaz_9_Frm()) Frm.ShowDialog();
 // The steps after this one are done, so this hidden one is closed too.
 this.Close();
 }
@@ -393,7 +393,7 @@ this.Close();
 void Btn_Geri_Click(object sender, System.EventArgs e)
 {
 this.Hide();
-using (Sihirbaz_6_Frm l_Frm = new Sihirbaz_6_Frm()) l_Frm.ShowDialog();
+using (Sihirbaz_6_Frm Frm = new Sihirbaz_6_Frm()) Frm.ShowDialog();
 this.Close();
 }
 #endregion

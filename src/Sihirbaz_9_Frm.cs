@@ -28,7 +28,7 @@ namespace EVMETO
         private void Btn_Cik_Click(object sender, EventArgs e)
         {
             // Writes "0" to the Sihirbaz entry in GND.xml before closing.
-            XMLFile.XML_Deger_Yaz("GND.xml", @"Text='Sihirbaz'", "Value", "0");
+            XMLFile.XML_Deger_Yaz("GND.xml", "Text='Sihirbaz'", "Value", "0");
             this.Close();
         }
 
